@@ -728,5 +728,12 @@ namespace eSCERTS
 			Add,
 			Edit
 		}
+
+		// Positions in imageList: CLSDFOLD.ICO and OPENFOLD.ICO.
+		private enum ImageIndex
+		{
+			ClosedFolder = 0,
+			OpenFolder = 1
+		}
 	}
 }

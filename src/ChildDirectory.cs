@@ -10,8 +10,6 @@ using System.Windows.Forms;
 
 namespace eSCERTS
 {
-    public delegate void ChildClosedHandler(object sender, FormClosedEventArgs args);
-
     public class ChildDirectory : Form
     {
         private int sortColumn;

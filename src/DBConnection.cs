@@ -47,6 +47,21 @@ namespace eSCERTS
             cmd.ExecuteNonQuery();
         }
 
+        // Execute a SQL statement that returns a table, with its @name values as parameters.
+        public SqlCeDataReader executeReader(String sql, params SqlCeParameter[] parameters)
+        {
+            SqlCeCommand cmd = new SqlCeCommand(sql, con);
+            cmd.Parameters.AddRange(parameters);
+            return cmd.ExecuteReader();
+        }
+        // Execute a SQL statement that modifies the database, with its @name values as parameters.
+        public void executeNonQuery(String sql, params SqlCeParameter[] parameters)
+        {
+            SqlCeCommand cmd = new SqlCeCommand(sql, con);
+            cmd.Parameters.AddRange(parameters);
+            cmd.ExecuteNonQuery();
+        }
+
         public static String escapeSingleQuotes(String s)
         {
             // Doubling each single quote lets the text sit inside a quoted SQL literal, e.g.

@@ -7,12 +7,7 @@ using Microsoft.Win32;
 
 
 
-using eSCERTS.Data;
-using eSCERTS.Resources;
-using eSCERTS.Security;
 
-using eScertsLib;
-using eSCERTS.AnecdotalStats;
 
 namespace eSCERTS
 {
