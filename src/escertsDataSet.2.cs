@@ -1217,5 +1217,16 @@ namespace eSCERTS {
                 }
             }
         }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class DomainsRow : System.Data.DataRow {
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            internal DomainsRow(System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
     }
 }

@@ -11,6 +11,14 @@ namespace eSCERTS {
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class AssessmentsRow : global::System.Data.DataRow {
+
+            private AssessmentsDataTable tableAssessments;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal AssessmentsRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableAssessments = ((AssessmentsDataTable)(this.Table));
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string FamilyEd1Activity {

@@ -11,6 +11,684 @@ namespace eSCERTS {
         ///</summary>
         public partial class AssessmentsDataTable : global::System.Data.TypedTableBase<AssessmentsRow> {
 
+            private global::System.Data.DataColumn columnAssessmentID;
+
+            private global::System.Data.DataColumn columnChildID;
+
+            private global::System.Data.DataColumn columnAssessmentName;
+
+            private global::System.Data.DataColumn columnObservationStartDate;
+
+            private global::System.Data.DataColumn columnLastModifiedDate;
+
+            private global::System.Data.DataColumn columnStageID;
+
+            private global::System.Data.DataColumn columnBackground;
+
+            private global::System.Data.DataColumn columnTeam;
+
+            private global::System.Data.DataColumn columnGroupSize;
+
+            private global::System.Data.DataColumn columnPartner;
+
+            private global::System.Data.DataColumn columnContext;
+
+            private global::System.Data.DataColumn columnActivityVariables;
+
+            private global::System.Data.DataColumn columnTransition1;
+
+            private global::System.Data.DataColumn columnTransition2;
+
+            private global::System.Data.DataColumn columnTransition3;
+
+            private global::System.Data.DataColumn columnObservationLength;
+
+            private global::System.Data.DataColumn columnChildWkObj1ID;
+
+            private global::System.Data.DataColumn columnChildWkObj2ID;
+
+            private global::System.Data.DataColumn columnChildWkObj3ID;
+
+            private global::System.Data.DataColumn columnChildWkObj4ID;
+
+            private global::System.Data.DataColumn columnChildWkObj5ID;
+
+            private global::System.Data.DataColumn columnChildWkObj6ID;
+
+            private global::System.Data.DataColumn columnChildWkObj7ID;
+
+            private global::System.Data.DataColumn columnChildWkObj8ID;
+
+            private global::System.Data.DataColumn columnChildWkObj1Text;
+
+            private global::System.Data.DataColumn columnChildWkObj2Text;
+
+            private global::System.Data.DataColumn columnChildWkObj3Text;
+
+            private global::System.Data.DataColumn columnChildWkObj4Text;
+
+            private global::System.Data.DataColumn columnChildWkObj5Text;
+
+            private global::System.Data.DataColumn columnChildWkObj6Text;
+
+            private global::System.Data.DataColumn columnChildWkObj7Text;
+
+            private global::System.Data.DataColumn columnChildWkObj8Text;
+
+            private global::System.Data.DataColumn columnPtnrWkObj1ID;
+
+            private global::System.Data.DataColumn columnPtnrWkObj2ID;
+
+            private global::System.Data.DataColumn columnPtnrWkObj3ID;
+
+            private global::System.Data.DataColumn columnPtnrWkObj4ID;
+
+            private global::System.Data.DataColumn columnPtnrWkObj5ID;
+
+            private global::System.Data.DataColumn columnPtnrWkObj6ID;
+
+            private global::System.Data.DataColumn columnPtnrWkObj7ID;
+
+            private global::System.Data.DataColumn columnPtnrWkObj8ID;
+
+            private global::System.Data.DataColumn columnPtnrWkObj1Text;
+
+            private global::System.Data.DataColumn columnPtnrWkObj2Text;
+
+            private global::System.Data.DataColumn columnPtnrWkObj3Text;
+
+            private global::System.Data.DataColumn columnPtnrWkObj4Text;
+
+            private global::System.Data.DataColumn columnPtnrWkObj5Text;
+
+            private global::System.Data.DataColumn columnPtnrWkObj6Text;
+
+            private global::System.Data.DataColumn columnPtnrWkObj7Text;
+
+            private global::System.Data.DataColumn columnPtnrWkObj8Text;
+
+            private global::System.Data.DataColumn columnFamilyQ1Text;
+
+            private global::System.Data.DataColumn columnFamilyQ2Text;
+
+            private global::System.Data.DataColumn columnFamilyQ3Text;
+
+            private global::System.Data.DataColumn columnFamilyQ4Text;
+
+            private global::System.Data.DataColumn columnFamilyEd1Activity;
+
+            private global::System.Data.DataColumn columnFamilyEd2Activity;
+
+            private global::System.Data.DataColumn columnFamilyEd3Activity;
+
+            private global::System.Data.DataColumn columnFamilyEd4Activity;
+
+            private global::System.Data.DataColumn columnFamilyEd1Frequency;
+
+            private global::System.Data.DataColumn columnFamilyEd2Frequency;
+
+            private global::System.Data.DataColumn columnFamilyEd3Frequency;
+
+            private global::System.Data.DataColumn columnFamilyEd4Frequency;
+
+            private global::System.Data.DataColumn columnFamilyEm1Activity;
+
+            private global::System.Data.DataColumn columnFamilyEm2Activity;
+
+            private global::System.Data.DataColumn columnFamilyEm3Activity;
+
+            private global::System.Data.DataColumn columnFamilyEm4Activity;
+
+            private global::System.Data.DataColumn columnFamilyEm1Frequency;
+
+            private global::System.Data.DataColumn columnFamilyEm2Frequency;
+
+            private global::System.Data.DataColumn columnFamilyEm3Frequency;
+
+            private global::System.Data.DataColumn columnFamilyEm4Frequency;
+
+            private global::System.Data.DataColumn columnProviderEd1Activity;
+
+            private global::System.Data.DataColumn columnProviderEd2Activity;
+
+            private global::System.Data.DataColumn columnProviderEd3Activity;
+
+            private global::System.Data.DataColumn columnProviderEd4Activity;
+
+            private global::System.Data.DataColumn columnProviderEd1Frequency;
+
+            private global::System.Data.DataColumn columnProviderEd2Frequency;
+
+            private global::System.Data.DataColumn columnProviderEd3Frequency;
+
+            private global::System.Data.DataColumn columnProviderEd4Frequency;
+
+            private global::System.Data.DataColumn columnProviderEm1Activity;
+
+            private global::System.Data.DataColumn columnProviderEm2Activity;
+
+            private global::System.Data.DataColumn columnProviderEm3Activity;
+
+            private global::System.Data.DataColumn columnProviderEm4Activity;
+
+            private global::System.Data.DataColumn columnProviderEm1Frequency;
+
+            private global::System.Data.DataColumn columnProviderEm2Frequency;
+
+            private global::System.Data.DataColumn columnProviderEm3Frequency;
+
+            private global::System.Data.DataColumn columnProviderEm4Frequency;
+
+            private global::System.Data.DataColumn columnFurtherAssessmentText;
+
+            private global::System.Data.DataColumn columnFamilyEd5Activity;
+
+            private global::System.Data.DataColumn columnFamilyEd5Frequency;
+
+            private global::System.Data.DataColumn columnFamilyEm5Activity;
+
+            private global::System.Data.DataColumn columnFamilyEm5Frequency;
+
+            private global::System.Data.DataColumn columnProviderEd5Activity;
+
+            private global::System.Data.DataColumn columnProviderEd5Frequency;
+
+            private global::System.Data.DataColumn columnProviderEm5Activity;
+
+            private global::System.Data.DataColumn columnProviderEm5Frequency;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AssessmentsDataTable() {
+                this.TableName = "Assessments";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BackgroundColumn {
+                get {
+                    return this.columnBackground;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TeamColumn {
+                get {
+                    return this.columnTeam;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ActivityVariablesColumn {
+                get {
+                    return this.columnActivityVariables;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Transition1Column {
+                get {
+                    return this.columnTransition1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Transition2Column {
+                get {
+                    return this.columnTransition2;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Transition3Column {
+                get {
+                    return this.columnTransition3;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ObservationLengthColumn {
+                get {
+                    return this.columnObservationLength;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ChildWkObj1TextColumn {
+                get {
+                    return this.columnChildWkObj1Text;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ChildWkObj2TextColumn {
+                get {
+                    return this.columnChildWkObj2Text;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ChildWkObj3TextColumn {
+                get {
+                    return this.columnChildWkObj3Text;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ChildWkObj4TextColumn {
+                get {
+                    return this.columnChildWkObj4Text;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ChildWkObj5TextColumn {
+                get {
+                    return this.columnChildWkObj5Text;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ChildWkObj6TextColumn {
+                get {
+                    return this.columnChildWkObj6Text;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ChildWkObj7TextColumn {
+                get {
+                    return this.columnChildWkObj7Text;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ChildWkObj8TextColumn {
+                get {
+                    return this.columnChildWkObj8Text;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PtnrWkObj1TextColumn {
+                get {
+                    return this.columnPtnrWkObj1Text;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PtnrWkObj2TextColumn {
+                get {
+                    return this.columnPtnrWkObj2Text;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PtnrWkObj3TextColumn {
+                get {
+                    return this.columnPtnrWkObj3Text;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PtnrWkObj4TextColumn {
+                get {
+                    return this.columnPtnrWkObj4Text;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PtnrWkObj5TextColumn {
+                get {
+                    return this.columnPtnrWkObj5Text;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PtnrWkObj6TextColumn {
+                get {
+                    return this.columnPtnrWkObj6Text;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PtnrWkObj7TextColumn {
+                get {
+                    return this.columnPtnrWkObj7Text;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PtnrWkObj8TextColumn {
+                get {
+                    return this.columnPtnrWkObj8Text;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FamilyQ1TextColumn {
+                get {
+                    return this.columnFamilyQ1Text;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FamilyQ2TextColumn {
+                get {
+                    return this.columnFamilyQ2Text;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FamilyQ3TextColumn {
+                get {
+                    return this.columnFamilyQ3Text;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FamilyQ4TextColumn {
+                get {
+                    return this.columnFamilyQ4Text;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FamilyEd1ActivityColumn {
+                get {
+                    return this.columnFamilyEd1Activity;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FamilyEd2ActivityColumn {
+                get {
+                    return this.columnFamilyEd2Activity;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FamilyEd3ActivityColumn {
+                get {
+                    return this.columnFamilyEd3Activity;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FamilyEd4ActivityColumn {
+                get {
+                    return this.columnFamilyEd4Activity;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FamilyEd1FrequencyColumn {
+                get {
+                    return this.columnFamilyEd1Frequency;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FamilyEd2FrequencyColumn {
+                get {
+                    return this.columnFamilyEd2Frequency;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FamilyEd3FrequencyColumn {
+                get {
+                    return this.columnFamilyEd3Frequency;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FamilyEd4FrequencyColumn {
+                get {
+                    return this.columnFamilyEd4Frequency;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FamilyEm1ActivityColumn {
+                get {
+                    return this.columnFamilyEm1Activity;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FamilyEm2ActivityColumn {
+                get {
+                    return this.columnFamilyEm2Activity;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FamilyEm3ActivityColumn {
+                get {
+                    return this.columnFamilyEm3Activity;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FamilyEm4ActivityColumn {
+                get {
+                    return this.columnFamilyEm4Activity;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FamilyEm1FrequencyColumn {
+                get {
+                    return this.columnFamilyEm1Frequency;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FamilyEm2FrequencyColumn {
+                get {
+                    return this.columnFamilyEm2Frequency;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FamilyEm3FrequencyColumn {
+                get {
+                    return this.columnFamilyEm3Frequency;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FamilyEm4FrequencyColumn {
+                get {
+                    return this.columnFamilyEm4Frequency;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProviderEd1ActivityColumn {
+                get {
+                    return this.columnProviderEd1Activity;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProviderEd2ActivityColumn {
+                get {
+                    return this.columnProviderEd2Activity;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProviderEd3ActivityColumn {
+                get {
+                    return this.columnProviderEd3Activity;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProviderEd4ActivityColumn {
+                get {
+                    return this.columnProviderEd4Activity;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProviderEd1FrequencyColumn {
+                get {
+                    return this.columnProviderEd1Frequency;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProviderEd2FrequencyColumn {
+                get {
+                    return this.columnProviderEd2Frequency;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProviderEd3FrequencyColumn {
+                get {
+                    return this.columnProviderEd3Frequency;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProviderEd4FrequencyColumn {
+                get {
+                    return this.columnProviderEd4Frequency;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProviderEm1ActivityColumn {
+                get {
+                    return this.columnProviderEm1Activity;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProviderEm2ActivityColumn {
+                get {
+                    return this.columnProviderEm2Activity;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProviderEm3ActivityColumn {
+                get {
+                    return this.columnProviderEm3Activity;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProviderEm4ActivityColumn {
+                get {
+                    return this.columnProviderEm4Activity;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProviderEm1FrequencyColumn {
+                get {
+                    return this.columnProviderEm1Frequency;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProviderEm2FrequencyColumn {
+                get {
+                    return this.columnProviderEm2Frequency;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProviderEm3FrequencyColumn {
+                get {
+                    return this.columnProviderEm3Frequency;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProviderEm4FrequencyColumn {
+                get {
+                    return this.columnProviderEm4Frequency;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FurtherAssessmentTextColumn {
+                get {
+                    return this.columnFurtherAssessmentText;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FamilyEd5ActivityColumn {
+                get {
+                    return this.columnFamilyEd5Activity;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FamilyEd5FrequencyColumn {
+                get {
+                    return this.columnFamilyEd5Frequency;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FamilyEm5ActivityColumn {
+                get {
+                    return this.columnFamilyEm5Activity;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FamilyEm5FrequencyColumn {
+                get {
+                    return this.columnFamilyEm5Frequency;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProviderEd5ActivityColumn {
+                get {
+                    return this.columnProviderEd5Activity;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProviderEd5FrequencyColumn {
+                get {
+                    return this.columnProviderEd5Frequency;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProviderEm5ActivityColumn {
+                get {
+                    return this.columnProviderEm5Activity;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProviderEm5FrequencyColumn {
+                get {
+                    return this.columnProviderEm5Frequency;
+                }
+            }
+
+            public event AssessmentsRowChangeEventHandler AssessmentsRowChanging;
+
+            public event AssessmentsRowChangeEventHandler AssessmentsRowChanged;
+
+            public event AssessmentsRowChangeEventHandler AssessmentsRowDeleting;
+
+            public event AssessmentsRowChangeEventHandler AssessmentsRowDeleted;
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AssessmentsRow AddAssessmentsRow(ChildrenRow parentChildrenRowByAssessmentsToChildren, string AssessmentName, System.DateTime ObservationStartDate, System.DateTime LastModifiedDate, StagesRow parentStagesRowByAssessmentsToStages, string Background, string Team, string GroupSize, string Partner, string Context, string ActivityVariables, string Transition1, string Transition2, string Transition3, System.DateTime ObservationLength, int ChildWkObj1ID, int ChildWkObj2ID, int ChildWkObj3ID, int ChildWkObj4ID, int ChildWkObj5ID, int ChildWkObj6ID, int ChildWkObj7ID, int ChildWkObj8ID, string ChildWkObj1Text, string ChildWkObj2Text, string ChildWkObj3Text, string ChildWkObj4Text, string ChildWkObj5Text, string ChildWkObj6Text, string ChildWkObj7Text, string ChildWkObj8Text, int PtnrWkObj1ID, int PtnrWkObj2ID, int PtnrWkObj3ID, int PtnrWkObj4ID, int PtnrWkObj5ID, int PtnrWkObj6ID, int PtnrWkObj7ID, int PtnrWkObj8ID, string PtnrWkObj1Text, string PtnrWkObj2Text, string PtnrWkObj3Text, string PtnrWkObj4Text, string PtnrWkObj5Text, string PtnrWkObj6Text, string PtnrWkObj7Text, string PtnrWkObj8Text, string FamilyQ1Text, string FamilyQ2Text, string FamilyQ3Text, string FamilyQ4Text, string FamilyEd1Activity, string FamilyEd2Activity, string FamilyEd3Activity, string FamilyEd4Activity, int FamilyEd1Frequency, int FamilyEd2Frequency, int FamilyEd3Frequency, int FamilyEd4Frequency, string FamilyEm1Activity, string FamilyEm2Activity, string FamilyEm3Activity, string FamilyEm4Activity, int FamilyEm1Frequency, int FamilyEm2Frequency, int FamilyEm3Frequency, int FamilyEm4Frequency, string ProviderEd1Activity, string ProviderEd2Activity, string ProviderEd3Activity, string ProviderEd4Activity, int ProviderEd1Frequency, int ProviderEd2Frequency, int ProviderEd3Frequency, int ProviderEd4Frequency, string ProviderEm1Activity, string ProviderEm2Activity, string ProviderEm3Activity, string ProviderEm4Activity, int ProviderEm1Frequency, int ProviderEm2Frequency, int ProviderEm3Frequency, int ProviderEm4Frequency, string FurtherAssessmentText, string FamilyEd5Activity, int FamilyEd5Frequency, string FamilyEm5Activity, int FamilyEm5Frequency, string ProviderEd5Activity, int ProviderEd5Frequency, string ProviderEm5Activity, int ProviderEm5Frequency) {
                 AssessmentsRow rowAssessmentsRow = ((AssessmentsRow)(this.NewRow()));

@@ -664,6 +664,640 @@ public partial class escertsDataSet {
             this.InitClass();
             this.EndInit();
         }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        public DataColumn ObjectiveChoiceIDColumn {
+            get {
+                return this.columnObjectiveChoiceID;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        public DataColumn ObjectiveIDColumn {
+            get {
+                return this.columnObjectiveID;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        public DataColumn ChoiceCodeColumn {
+            get {
+                return this.columnChoiceCode;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        public DataColumn ChoiceTextColumn {
+            get {
+                return this.columnChoiceText;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        public DataColumn TextEntryColumn {
+            get {
+                return this.columnTextEntry;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        private void InitClass() {
+            this.columnObjectiveChoiceID = new DataColumn("ObjectiveChoiceID", typeof(int), null, MappingType.Element);
+            base.Columns.Add(this.columnObjectiveChoiceID);
+            this.columnObjectiveID = new DataColumn("ObjectiveID", typeof(int), null, MappingType.Element);
+            base.Columns.Add(this.columnObjectiveID);
+            this.columnChoiceCode = new DataColumn("ChoiceCode", typeof(string), null, MappingType.Element);
+            base.Columns.Add(this.columnChoiceCode);
+            this.columnChoiceText = new DataColumn("ChoiceText", typeof(string), null, MappingType.Element);
+            base.Columns.Add(this.columnChoiceText);
+            this.columnTextEntry = new DataColumn("TextEntry", typeof(string), null, MappingType.Element);
+            base.Columns.Add(this.columnTextEntry);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
+            return new ObjectiveChoicesRow(builder);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        protected override Type GetRowType() {
+            return typeof(ObjectiveChoicesRow);
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+    public partial class StagesDataTable : TypedTableBase<StagesRow> {
+        
+        private DataColumn columnStageID;
+        
+        private DataColumn columnCode;
+        
+        private DataColumn columnDescription;
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        public StagesDataTable() {
+            this.TableName = "Stages";
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        public DataColumn StageIDColumn {
+            get {
+                return this.columnStageID;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        public DataColumn CodeColumn {
+            get {
+                return this.columnCode;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        public DataColumn DescriptionColumn {
+            get {
+                return this.columnDescription;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        private void InitClass() {
+            this.columnStageID = new DataColumn("StageID", typeof(int), null, MappingType.Element);
+            base.Columns.Add(this.columnStageID);
+            this.columnCode = new DataColumn("Code", typeof(string), null, MappingType.Element);
+            base.Columns.Add(this.columnCode);
+            this.columnDescription = new DataColumn("Description", typeof(string), null, MappingType.Element);
+            base.Columns.Add(this.columnDescription);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
+            return new StagesRow(builder);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        protected override Type GetRowType() {
+            return typeof(StagesRow);
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+    public partial class GoalsDataTable : TypedTableBase<GoalsRow> {
+        
+        private DataColumn columnGoalID;
+        
+        private DataColumn columnCode;
+        
+        private DataColumn columnDescription;
+        
+        private DataColumn columnComponentID;
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        public GoalsDataTable() {
+            this.TableName = "Goals";
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        public DataColumn GoalIDColumn {
+            get {
+                return this.columnGoalID;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        public DataColumn CodeColumn {
+            get {
+                return this.columnCode;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        public DataColumn DescriptionColumn {
+            get {
+                return this.columnDescription;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        public DataColumn ComponentIDColumn {
+            get {
+                return this.columnComponentID;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        private void InitClass() {
+            this.columnGoalID = new DataColumn("GoalID", typeof(int), null, MappingType.Element);
+            base.Columns.Add(this.columnGoalID);
+            this.columnCode = new DataColumn("Code", typeof(int), null, MappingType.Element);
+            base.Columns.Add(this.columnCode);
+            this.columnDescription = new DataColumn("Description", typeof(string), null, MappingType.Element);
+            base.Columns.Add(this.columnDescription);
+            this.columnComponentID = new DataColumn("ComponentID", typeof(int), null, MappingType.Element);
+            base.Columns.Add(this.columnComponentID);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
+            return new GoalsRow(builder);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        protected override Type GetRowType() {
+            return typeof(GoalsRow);
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+    public partial class ObjectivesDataTable : TypedTableBase<ObjectivesRow> {
+        
+        private DataColumn columnObjectiveID;
+        
+        private DataColumn columnStageID;
+        
+        private DataColumn columnObjectiveCode;
+        
+        private DataColumn columnObjectiveText;
+        
+        private DataColumn columnCriterion;
+        
+        private DataColumn columnScoreHappiness;
+        
+        private DataColumn columnScoreSelf;
+        
+        private DataColumn columnScoreOther;
+        
+        private DataColumn columnScoreLearning;
+        
+        private DataColumn columnScoreFlexibility;
+        
+        private DataColumn columnScoreCooperation;
+        
+        private DataColumn columnScoreIndependence;
+        
+        private DataColumn columnScoreMembership;
+        
+        private DataColumn columnGoalID;
+        
+        private DataColumn columnShortText;
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        public ObjectivesDataTable() {
+            this.TableName = "Objectives";
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        public DataColumn ObjectiveIDColumn {
+            get {
+                return this.columnObjectiveID;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        public DataColumn StageIDColumn {
+            get {
+                return this.columnStageID;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        public DataColumn ObjectiveCodeColumn {
+            get {
+                return this.columnObjectiveCode;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        public DataColumn ObjectiveTextColumn {
+            get {
+                return this.columnObjectiveText;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        public DataColumn CriterionColumn {
+            get {
+                return this.columnCriterion;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        public DataColumn ScoreHappinessColumn {
+            get {
+                return this.columnScoreHappiness;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        public DataColumn ScoreSelfColumn {
+            get {
+                return this.columnScoreSelf;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        public DataColumn ScoreOtherColumn {
+            get {
+                return this.columnScoreOther;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        public DataColumn ScoreLearningColumn {
+            get {
+                return this.columnScoreLearning;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        public DataColumn ScoreFlexibilityColumn {
+            get {
+                return this.columnScoreFlexibility;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        public DataColumn ScoreCooperationColumn {
+            get {
+                return this.columnScoreCooperation;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        public DataColumn ScoreIndependenceColumn {
+            get {
+                return this.columnScoreIndependence;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        public DataColumn ScoreMembershipColumn {
+            get {
+                return this.columnScoreMembership;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        public DataColumn GoalIDColumn {
+            get {
+                return this.columnGoalID;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        public DataColumn ShortTextColumn {
+            get {
+                return this.columnShortText;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        private void InitClass() {
+            this.columnObjectiveID = new DataColumn("ObjectiveID", typeof(int), null, MappingType.Element);
+            base.Columns.Add(this.columnObjectiveID);
+            this.columnStageID = new DataColumn("StageID", typeof(int), null, MappingType.Element);
+            base.Columns.Add(this.columnStageID);
+            this.columnObjectiveCode = new DataColumn("ObjectiveCode", typeof(int), null, MappingType.Element);
+            base.Columns.Add(this.columnObjectiveCode);
+            this.columnObjectiveText = new DataColumn("ObjectiveText", typeof(string), null, MappingType.Element);
+            base.Columns.Add(this.columnObjectiveText);
+            this.columnCriterion = new DataColumn("Criterion", typeof(string), null, MappingType.Element);
+            base.Columns.Add(this.columnCriterion);
+            this.columnScoreHappiness = new DataColumn("ScoreHappiness", typeof(string), null, MappingType.Element);
+            base.Columns.Add(this.columnScoreHappiness);
+            this.columnScoreSelf = new DataColumn("ScoreSelf", typeof(string), null, MappingType.Element);
+            base.Columns.Add(this.columnScoreSelf);
+            this.columnScoreOther = new DataColumn("ScoreOther", typeof(string), null, MappingType.Element);
+            base.Columns.Add(this.columnScoreOther);
+            this.columnScoreLearning = new DataColumn("ScoreLearning", typeof(string), null, MappingType.Element);
+            base.Columns.Add(this.columnScoreLearning);
+            this.columnScoreFlexibility = new DataColumn("ScoreFlexibility", typeof(string), null, MappingType.Element);
+            base.Columns.Add(this.columnScoreFlexibility);
+            this.columnScoreCooperation = new DataColumn("ScoreCooperation", typeof(string), null, MappingType.Element);
+            base.Columns.Add(this.columnScoreCooperation);
+            this.columnScoreIndependence = new DataColumn("ScoreIndependence", typeof(string), null, MappingType.Element);
+            base.Columns.Add(this.columnScoreIndependence);
+            this.columnScoreMembership = new DataColumn("ScoreMembership", typeof(string), null, MappingType.Element);
+            base.Columns.Add(this.columnScoreMembership);
+            this.columnGoalID = new DataColumn("GoalID", typeof(int), null, MappingType.Element);
+            base.Columns.Add(this.columnGoalID);
+            this.columnShortText = new DataColumn("ShortText", typeof(string), null, MappingType.Element);
+            base.Columns.Add(this.columnShortText);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
+            return new ObjectivesRow(builder);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        protected override Type GetRowType() {
+            return typeof(ObjectivesRow);
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+    public partial class ObjectiveXRefDataTable : TypedTableBase<ObjectiveXRefRow> {
+        
+        private DataColumn columnObjectiveXRefID;
+        
+        private DataColumn columnObjective1ID;
+        
+        private DataColumn columnObjective2ID;
+        
+        private DataColumn columnRelationship;
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        public ObjectiveXRefDataTable() {
+            this.TableName = "ObjectiveXRef";
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        public DataColumn ObjectiveXRefIDColumn {
+            get {
+                return this.columnObjectiveXRefID;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        public DataColumn Objective1IDColumn {
+            get {
+                return this.columnObjective1ID;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        public DataColumn Objective2IDColumn {
+            get {
+                return this.columnObjective2ID;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        public DataColumn RelationshipColumn {
+            get {
+                return this.columnRelationship;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        private void InitClass() {
+            this.columnObjectiveXRefID = new DataColumn("ObjectiveXRefID", typeof(int), null, MappingType.Element);
+            base.Columns.Add(this.columnObjectiveXRefID);
+            this.columnObjective1ID = new DataColumn("Objective1ID", typeof(int), null, MappingType.Element);
+            base.Columns.Add(this.columnObjective1ID);
+            this.columnObjective2ID = new DataColumn("Objective2ID", typeof(int), null, MappingType.Element);
+            base.Columns.Add(this.columnObjective2ID);
+            this.columnRelationship = new DataColumn("Relationship", typeof(string), null, MappingType.Element);
+            base.Columns.Add(this.columnRelationship);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
+            return new ObjectiveXRefRow(builder);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        protected override Type GetRowType() {
+            return typeof(ObjectiveXRefRow);
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+    public partial class ScoresDataTable : TypedTableBase<ScoresRow> {
+        
+        private DataColumn columnScoreID;
+        
+        private DataColumn columnAssessmentID;
+        
+        private DataColumn columnObjectiveID;
+        
+        private DataColumn columnChoiceSelections;
+        
+        private DataColumn columnChoiceText;
+        
+        private DataColumn columnScore;
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        public ScoresDataTable() {
+            this.TableName = "Scores";
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        public DataColumn ScoreIDColumn {
+            get {
+                return this.columnScoreID;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        public DataColumn AssessmentIDColumn {
+            get {
+                return this.columnAssessmentID;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        public DataColumn ObjectiveIDColumn {
+            get {
+                return this.columnObjectiveID;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        public DataColumn ChoiceSelectionsColumn {
+            get {
+                return this.columnChoiceSelections;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        public DataColumn ChoiceTextColumn {
+            get {
+                return this.columnChoiceText;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        public DataColumn ScoreColumn {
+            get {
+                return this.columnScore;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        private void InitClass() {
+            this.columnScoreID = new DataColumn("ScoreID", typeof(int), null, MappingType.Element);
+            base.Columns.Add(this.columnScoreID);
+            this.columnAssessmentID = new DataColumn("AssessmentID", typeof(int), null, MappingType.Element);
+            base.Columns.Add(this.columnAssessmentID);
+            this.columnObjectiveID = new DataColumn("ObjectiveID", typeof(int), null, MappingType.Element);
+            base.Columns.Add(this.columnObjectiveID);
+            this.columnChoiceSelections = new DataColumn("ChoiceSelections", typeof(string), null, MappingType.Element);
+            base.Columns.Add(this.columnChoiceSelections);
+            this.columnChoiceText = new DataColumn("ChoiceText", typeof(string), null, MappingType.Element);
+            base.Columns.Add(this.columnChoiceText);
+            this.columnScore = new DataColumn("Score", typeof(int), null, MappingType.Element);
+            base.Columns.Add(this.columnScore);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
+            return new ScoresRow(builder);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        protected override Type GetRowType() {
+            return typeof(ScoresRow);
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+    public delegate void ChildrenRowChangeEventHandler(object sender, ChildrenRowChangeEvent e);
+    
+    [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+    public class ChildrenRowChangeEvent : EventArgs {
+        
+        private ChildrenRow eventRow;
+        
+        private DataRowAction eventAction;
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        public ChildrenRowChangeEvent(ChildrenRow row, DataRowAction action) {
+            this.eventRow = row;
+            this.eventAction = action;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        public ChildrenRow Row {
+            get {
+                return this.eventRow;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        public DataRowAction Action {
+            get {
+                return this.eventAction;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+    public delegate void ComponentsRowChangeEventHandler(object sender, ComponentsRowChangeEvent e);
+    
+    [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+    public class ComponentsRowChangeEvent : EventArgs {
+        
+        private ComponentsRow eventRow;
+        
+        private DataRowAction eventAction;
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        public ComponentsRowChangeEvent(ComponentsRow row, DataRowAction action) {
+            this.eventRow = row;
+            this.eventAction = action;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        public ComponentsRow Row {
+            get {
+                return this.eventRow;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        public DataRowAction Action {
+            get {
+                return this.eventAction;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+    public delegate void AssessmentsRowChangeEventHandler(object sender, AssessmentsRowChangeEvent e);
+    
+    [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+    public class AssessmentsRowChangeEvent : EventArgs {
+        
+        private AssessmentsRow eventRow;
+        
+        private DataRowAction eventAction;
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        public AssessmentsRowChangeEvent(AssessmentsRow row, DataRowAction action) {
+            this.eventRow = row;
+            this.eventAction = action;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        public AssessmentsRow Row {
+            get {
+                return this.eventRow;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode]
+        public DataRowAction Action {
+            get {
+                return this.eventAction;
+            }
+        }
     }
 }
 }
