@@ -7,7 +7,7 @@ namespace eSCERTS
 {
     /// <summary>
     /// Builds one child's profile for one stage in the constructor. Every total covers at most the
-    /// three newest observation dates; slot 0 is the newest.
+    /// four newest observation dates; slot 0 is the newest.
     /// </summary>
     class SAPProfile
     {
@@ -216,6 +216,9 @@ namespace eSCERTS
                     // the same day share one period slot and their scores are summed.
                     if (!sDate.Equals(obsDateMarker))
                     {
+                        // Four periods fit the array and the four score slots of each line, so a
+                        // fifth date ends the read before anything of it is written.
+                        if (obsPeriodIndex >= 4) break;
                         obsPeriodIndex++;
                         obsDateMarker = sDate;
                         _observationPeriods[obsPeriodIndex - 1, 0] = sDate;
@@ -224,10 +227,6 @@ namespace eSCERTS
                         childAge = CalculateAge(obsDate);
                         _observationPeriods[obsPeriodIndex - 1, 3] = childAge[0] + " years " + childAge[1] + " months";
                     }
-                    // The break happens after the fourth period's columns are filled and before
-                    // any of its scores are added. The array therefore keeps four periods while
-                    // the totals and observationCount only reflect three.
-                    if (obsPeriodIndex >= 4) break;
                     index = (obsPeriodIndex - 1);
 
                     //Create profile summary line / one for each component you know about
@@ -259,7 +258,7 @@ namespace eSCERTS
 
             dr.Close();
             db.close();
-            // Counts distinct dates, and can be 4 even though only three periods were scored.
+            // Counts the distinct dates scored, at most four.
             this._observationCount = obsPeriodIndex;
         }
 
