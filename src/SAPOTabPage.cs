@@ -57,10 +57,9 @@ namespace eSCERTS
             string sql = "SELECT StageID from Assessments WHERE AssessmentID = " + assessmentID;
             stageID = (int)db.executeScalar(sql);
 
-            // pull all scores for this child at this stage up to this assessment's start date,
-            // keeping up to 4 per objective.
-            sql = "SELECT s.*, a.ObservationStartDate FROM Assessments AS a LEFT OUTER JOIN Scores AS s ON s.AssessmentID = a.AssessmentID WHERE a.ChildID = " + childID + " AND a.StageID = " + stageID + " AND a.ObservationStartDate <= (SELECT ObservationStartDate FROM Assessments WHERE AssessmentID = @AssessmentID) ORDER BY s.ObjectiveID ASC, a.ObservationStartDate DESC ";
-            SqlCeDataReader dr = db.executeReader(sql, new SqlCeParameter("@AssessmentID", assessmentID));
+            // pull all scores for this child at this stage, keeping up to 4 per objective.
+            sql = "SELECT s.*, a.ObservationStartDate FROM Assessments AS a LEFT OUTER JOIN Scores AS s ON s.AssessmentID = a.AssessmentID WHERE a.ChildID = " + childID + " AND a.StageID = " + stageID + " ORDER BY s.ObjectiveID ASC, a.ObservationStartDate DESC ";
+            SqlCeDataReader dr = db.executeReader(sql);
             List<string[]> scoreList = new List<string[]>();
             // lastObjID starts at 0, so the first row with a nonzero ObjectiveID always resets
             // oldCount.
@@ -125,6 +124,7 @@ namespace eSCERTS
                 // earlier score sits next to the current one in slot 3; after three of them
                 // appendIndex is -1 and further rows are ignored.
                 int appendIndex = 2;
+                bool filledInScore = false;
                 foreach (string[] scoreArr in scoreList)
                 {
                     if (scoreArr[0].Equals(objIDText))
@@ -137,11 +137,13 @@ namespace eSCERTS
 
                             choiceSelections = scoreArr[4];
                             choiceText = scoreArr[5];
+
+                            filledInScore = true;
                         }
-                        else if (appendIndex >= 0)
+                        else if (filledInScore && appendIndex >= 0)
                         {
-                            // this is an earlier score: the query left out assessments that
-                            // start after this one, whether or not this one has scores yet.
+                            // this is earlier score for this assessment, we've filled in the
+                            // score for the current assessment.
                             scoreDates[appendIndex] = scoreArr[2];
                             scores[appendIndex] = Convert.ToInt16(scoreArr[3]);
                             appendIndex--;

@@ -81,6 +81,8 @@ namespace eSCERTS.Tests
                 Assert.Equal(30, Convert.ToInt32(Drive.Value("SELECT COUNT(*) AS v FROM Scores WHERE AssessmentID = @a", new SqlCeParameter("@a", first))));
                 Assert.Equal(1, ScoreOf(first, 1, "Score"));
 
+                // Once the later assessment has its own scores, the earlier ones stand beside them.
+                Drive.Insert("INSERT INTO Scores (AssessmentID, ObjectiveID, Score) VALUES (@a, 1, -1)", new SqlCeParameter("@a", later));
                 Drive.Select(details, "scores." + later + ".");
                 line = Line(details.assessmentScoresPanel, 0, 1);
                 Assert.Equal(new[] { "-", "0", "1" }, new[] { 1, 2, 3 }.Select(i => Drive.Get<Label>(line, "obs" + i + "ScoreLabel").Text));
