@@ -134,7 +134,7 @@ namespace eSCERTS
         /// </summary>
         private void AboutBox_SizeChanged(object sender, EventArgs e)
         {
-            if (WindowState == FormWindowState.Minimized)
+            if (WindowState == FormWindowState.Minimized && currentWindowState != FormWindowState.Minimized)
             {
                 priorWindowState = currentWindowState;
                 currentWindowState = WindowState;

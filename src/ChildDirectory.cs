@@ -508,7 +508,7 @@ namespace eSCERTS
 
         private void ChildDirectory_SizeChanged(object sender, EventArgs e)
         {
-            if (WindowState == FormWindowState.Minimized)
+            if (WindowState == FormWindowState.Minimized && currentWindowState != FormWindowState.Minimized)
             {
                 // Saves the state held just before minimising so that restoreWindowState can go
                 // back to it. currentWindowState changes only here and on restore.

@@ -142,7 +142,7 @@ namespace eSCERTS
         private void FormsLibrary_SizeChanged(object sender, EventArgs e)
         {
             //will hit this event when window is minimized
-            if (WindowState == FormWindowState.Minimized)
+            if (WindowState == FormWindowState.Minimized && currentWindowState != FormWindowState.Minimized)
             {
                 // Save currentWindowState before overwriting it, otherwise the state to restore
                 // would be lost.
@@ -181,6 +181,11 @@ namespace eSCERTS
 
         private void formsTreeView_AfterExpand(object sender, TreeViewEventArgs e)
         {
+            if (e.Node.ImageIndex == 1)
+            {
+                e.Node.ImageIndex = 2;
+                e.Node.SelectedImageIndex = 2;
+            }
         }
 
         //changes node image to closed

@@ -83,7 +83,7 @@ namespace eSCERTS
         private void HomePage_SizeChanged(object sender, EventArgs e)
         {
             //will hit this event when window is minimized
-            if (WindowState == FormWindowState.Minimized)
+            if (WindowState == FormWindowState.Minimized && currentWindowState != FormWindowState.Minimized)
             {
                 priorWindowState = currentWindowState;
                 currentWindowState = WindowState;
