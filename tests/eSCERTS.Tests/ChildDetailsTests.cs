@@ -14,7 +14,7 @@ namespace eSCERTS.Tests
             main.Show();
             main.childDirectoryButton_Click(null, EventArgs.Empty);
             Application.DoEvents();
-            Reach.Call(main.childDir, button);
+            Drive.Call(main.childDir, button);
             Application.DoEvents();
             return main.MdiChildren.OfType<ChildDetails>().Single();
         }
@@ -24,10 +24,10 @@ namespace eSCERTS.Tests
         {
             ChildDetails details = open(main, "addChildButton_Click");
             ChildDetailsPanel panel = details.childDetailsPanel;
-            Reach.Get<TextBox>(panel, "firstNameTextBox").Text = "Ann";
-            Reach.Get<TextBox>(panel, "lastNameTextBox").Text = "O'Brien";
-            Reach.Get<ComboBox>(panel, "sexComboBox").SelectedItem = "F";
-            Reach.Get<ComboBox>(panel, "communicationStageComboBox").SelectedIndex = 1;
+            Drive.Get<TextBox>(panel, "firstNameTextBox").Text = "Ann";
+            Drive.Get<TextBox>(panel, "lastNameTextBox").Text = "O'Brien";
+            Drive.Get<ComboBox>(panel, "sexComboBox").SelectedItem = "F";
+            Drive.Get<ComboBox>(panel, "communicationStageComboBox").SelectedIndex = 1;
             panel.saveButton_Click(null, EventArgs.Empty);
             return details;
         }
@@ -41,32 +41,32 @@ namespace eSCERTS.Tests
             {
                 ChildDetails details = open(main, "addChildButton_Click");
                 ChildDetailsPanel panel = details.childDetailsPanel;
-                Reach.Get<TextBox>(panel, "firstNameTextBox").Text = "Ann";
-                Reach.Get<TextBox>(panel, "lastNameTextBox").Text = " ";
-                Reach.Get<TextBox>(panel, "childIDTextBox").Text = "X7";
-                Reach.Get<DateTimePicker>(panel, "dateOfBirthPicker").Value = new DateTime(2015, 3, 9);
+                Drive.Get<TextBox>(panel, "firstNameTextBox").Text = "Ann";
+                Drive.Get<TextBox>(panel, "lastNameTextBox").Text = " ";
+                Drive.Get<TextBox>(panel, "childIDTextBox").Text = "X7";
+                Drive.Get<DateTimePicker>(panel, "dateOfBirthPicker").Value = new DateTime(2015, 3, 9);
                 panel.saveButton_Click(null, EventArgs.Empty);
-                Reach.Get<TextBox>(panel, "lastNameTextBox").Text = "O'Brien";
+                Drive.Get<TextBox>(panel, "lastNameTextBox").Text = "O'Brien";
                 panel.saveButton_Click(null, EventArgs.Empty);
-                Reach.Get<ComboBox>(panel, "sexComboBox").SelectedItem = "F";
+                Drive.Get<ComboBox>(panel, "sexComboBox").SelectedItem = "F";
                 panel.saveButton_Click(null, EventArgs.Empty);
                 Assert.Equal(0, Convert.ToInt32(db.Scalar("SELECT COUNT(*) FROM Children")));
                 Assert.Equal(new[] {
                     "Missing Data: Please enter both a first and last name before saving.",
                     "Missing Data: Please make sure sex and communication stage are selected.",
                     "Missing Data: Please make sure sex and communication stage are selected." }, boxes.Messages);
-                Assert.False(Reach.Get<GroupBox>(panel, "assessmentsBox").Enabled);
+                Assert.False(Drive.Get<GroupBox>(panel, "assessmentsBox").Enabled);
 
-                Reach.Get<ComboBox>(panel, "communicationStageComboBox").SelectedIndex = 1;
+                Drive.Get<ComboBox>(panel, "communicationStageComboBox").SelectedIndex = 1;
                 panel.saveButton_Click(null, EventArgs.Empty);
                 Assert.Equal(3, boxes.Messages.Count);
                 Assert.Equal("O'Brien|Ann|X7|F|3", db.Scalar("SELECT LastName || '|' || FirstName || '|' || ExternalID || '|' || Sex || '|' || StageID FROM Children"));
                 string dob = new DateTime(2015, 3, 9).ToShortDateString();
                 Assert.Equal("O'Brien, Ann - " + dob + " - Stage 3: Developing communication - Child Details", details.Text);
-                ListViewItem row = Reach.Get<ListView>(main.childDir, "childListView").Items.Cast<ListViewItem>().Single();
+                ListViewItem row = Drive.Get<ListView>(main.childDir, "childListView").Items.Cast<ListViewItem>().Single();
                 Assert.Equal("O'Brien, Ann", row.SubItems[1].Text);
                 Assert.Equal(dob, row.SubItems[3].Text);
-                Assert.True(Reach.Get<GroupBox>(panel, "assessmentsBox").Enabled);
+                Assert.True(Drive.Get<GroupBox>(panel, "assessmentsBox").Enabled);
                 Assert.False(panel.dirty);
                 details.Close();
                 main.Close();
@@ -85,20 +85,20 @@ namespace eSCERTS.Tests
                 main.Show();
                 main.childDirectoryButton_Click(null, EventArgs.Empty);
                 Application.DoEvents();
-                ListView list = Reach.Get<ListView>(main.childDir, "childListView");
+                ListView list = Drive.Get<ListView>(main.childDir, "childListView");
                 list.Items[0].Selected = true;
-                Assert.True(Reach.Get<Button>(main.childDir, "editChildButton").Enabled);
-                Reach.Call(main.childDir, "editChildButton_Click");
+                Assert.True(Drive.Get<Button>(main.childDir, "editChildButton").Enabled);
+                Drive.Call(main.childDir, "editChildButton_Click");
                 Application.DoEvents();
                 ChildDetails details = main.MdiChildren.OfType<ChildDetails>().Single();
                 ChildDetailsPanel panel = details.childDetailsPanel;
                 Assert.Equal("Carl|Adams|A1|M|Stage 4: Extended communication|" + new DateTime(2014, 12, 1),
-                    String.Join("|", Reach.Get<TextBox>(panel, "firstNameTextBox").Text, Reach.Get<TextBox>(panel, "lastNameTextBox").Text,
-                    Reach.Get<TextBox>(panel, "childIDTextBox").Text, Reach.Get<ComboBox>(panel, "sexComboBox").Text,
-                    Reach.Get<ComboBox>(panel, "communicationStageComboBox").Text, Reach.Get<DateTimePicker>(panel, "dateOfBirthPicker").Value));
+                    String.Join("|", Drive.Get<TextBox>(panel, "firstNameTextBox").Text, Drive.Get<TextBox>(panel, "lastNameTextBox").Text,
+                    Drive.Get<TextBox>(panel, "childIDTextBox").Text, Drive.Get<ComboBox>(panel, "sexComboBox").Text,
+                    Drive.Get<ComboBox>(panel, "communicationStageComboBox").Text, Drive.Get<DateTimePicker>(panel, "dateOfBirthPicker").Value));
                 Assert.False(panel.dirty);
 
-                Reach.Get<TextBox>(panel, "firstNameTextBox").Text = "Carla";
+                Drive.Get<TextBox>(panel, "firstNameTextBox").Text = "Carla";
                 panel.saveButton_Click(null, EventArgs.Empty);
                 Assert.Equal("", boxes.Text);
                 Assert.Equal("Adams, Carla", list.Items[0].SubItems[1].Text);
@@ -107,10 +107,10 @@ namespace eSCERTS.Tests
                 details.Close();
 
                 list.Items[0].Selected = true;
-                Reach.Call(main.childDir, "childListView_MouseDoubleClick", list, new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0));
+                Drive.Call(main.childDir, "childListView_MouseDoubleClick", list, new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0));
                 Application.DoEvents();
                 details = main.MdiChildren.OfType<ChildDetails>().Single();
-                Assert.Equal("Carla", Reach.Get<TextBox>(details.childDetailsPanel, "firstNameTextBox").Text);
+                Assert.Equal("Carla", Drive.Get<TextBox>(details.childDetailsPanel, "firstNameTextBox").Text);
                 Assert.StartsWith("Adams, Carla - ", details.Text);
                 main.Close();
             }
@@ -124,28 +124,28 @@ namespace eSCERTS.Tests
             using (MessageBoxWatcher boxes = new MessageBoxWatcher())
             {
                 ChildDetails details = addChild(main);
-                Reach.Call(details.childDetailsPanel, "addAssessmentButton_Click");
+                Drive.Call(details.childDetailsPanel, "addAssessmentButton_Click");
                 AssessmentDetailsPanel panel = details.assessmentDetailsPanel;
                 Assert.True(panel.Visible);
                 Assert.False(details.childDetailsPanel.Visible);
-                TextBox name = Reach.Get<TextBox>(panel, "assessmentNameTextBox");
+                TextBox name = Drive.Get<TextBox>(panel, "assessmentNameTextBox");
                 Assert.Equal("", name.Text);
                 panel.saveButton_Click(null, EventArgs.Empty);
                 Assert.Equal("Missing Data: Please enter an assessment name before saving.", boxes.Text);
                 Assert.Equal(0, Convert.ToInt32(db.Scalar("SELECT COUNT(*) FROM Assessments")));
 
                 name.Text = "Spring";
-                Reach.Get<DateTimePicker>(panel, "observationStartDatePicker").Value = new DateTime(2024, 4, 2);
-                Reach.Get<TextBox>(panel, "backgroundTextBox").Text = "Home";
-                ((CheckBox)Reach.Get<GroupBox>(panel, "groupSizeGroupBox").Controls["groupSizeSCheckBox"]).Checked = true;
-                ((CheckBox)Reach.Get<GroupBox>(panel, "partnerGroupBox").Controls["partnerFACheckBox"]).Checked = true;
+                Drive.Get<DateTimePicker>(panel, "observationStartDatePicker").Value = new DateTime(2024, 4, 2);
+                Drive.Get<TextBox>(panel, "backgroundTextBox").Text = "Home";
+                ((CheckBox)Drive.Get<GroupBox>(panel, "groupSizeGroupBox").Controls["groupSizeSCheckBox"]).Checked = true;
+                ((CheckBox)Drive.Get<GroupBox>(panel, "partnerGroupBox").Controls["partnerFACheckBox"]).Checked = true;
                 panel.saveButton_Click(null, EventArgs.Empty);
                 Assert.Single(boxes.Messages);
                 Assert.Equal("Spring|Home|S|FA|3", db.Scalar("SELECT AssessmentName || '|' || Background || '|' || GroupSize || '|' || Partner || '|' || StageID FROM Assessments"));
-                ListViewItem row = Reach.Get<ListView>(details.childDetailsPanel, "assessmentsListView").Items.Cast<ListViewItem>().Single();
+                ListViewItem row = Drive.Get<ListView>(details.childDetailsPanel, "assessmentsListView").Items.Cast<ListViewItem>().Single();
                 string start = new DateTime(2024, 4, 2).ToShortDateString();
                 Assert.Equal("Spring|" + start + "|ST3", row.SubItems[1].Text + "|" + row.SubItems[2].Text + "|" + row.SubItems[4].Text);
-                TreeView tree = Reach.Get<TreeView>(details, "childTreeView");
+                TreeView tree = Drive.Get<TreeView>(details, "childTreeView");
                 TreeNode node = tree.Nodes[0].Nodes[2].Nodes.Cast<TreeNode>().Single();
                 Assert.Equal(start + ": Spring", node.Text);
                 Assert.Equal("Assessment Details|Assessment Scores|Prioritized Objectives|Family Perceptions|Further Planning|Support Plans",
@@ -155,10 +155,10 @@ namespace eSCERTS.Tests
                 Assert.True(details.childDetailsPanel.Visible);
                 tree.SelectedNode = node;
                 Assert.True(panel.Visible);
-                Assert.Equal("Spring|Home|" + new DateTime(2024, 4, 2), name.Text + "|" + Reach.Get<TextBox>(panel, "backgroundTextBox").Text + "|" +
-                    Reach.Get<DateTimePicker>(panel, "observationStartDatePicker").Value);
-                Assert.True(((CheckBox)Reach.Get<GroupBox>(panel, "groupSizeGroupBox").Controls["groupSizeSCheckBox"]).Checked);
-                Assert.False(((CheckBox)Reach.Get<GroupBox>(panel, "groupSizeGroupBox").Controls["groupSizeOCheckBox"]).Checked);
+                Assert.Equal("Spring|Home|" + new DateTime(2024, 4, 2), name.Text + "|" + Drive.Get<TextBox>(panel, "backgroundTextBox").Text + "|" +
+                    Drive.Get<DateTimePicker>(panel, "observationStartDatePicker").Value);
+                Assert.True(((CheckBox)Drive.Get<GroupBox>(panel, "groupSizeGroupBox").Controls["groupSizeSCheckBox"]).Checked);
+                Assert.False(((CheckBox)Drive.Get<GroupBox>(panel, "groupSizeGroupBox").Controls["groupSizeOCheckBox"]).Checked);
                 Assert.False(panel.dirty);
                 main.Close();
             }
@@ -172,8 +172,8 @@ namespace eSCERTS.Tests
             using (MessageBoxWatcher boxes = new MessageBoxWatcher())
             {
                 ChildDetails details = addChild(main);
-                TreeView tree = Reach.Get<TreeView>(details, "childTreeView");
-                TextBox first = Reach.Get<TextBox>(details.childDetailsPanel, "firstNameTextBox");
+                TreeView tree = Drive.Get<TreeView>(details, "childTreeView");
+                TextBox first = Drive.Get<TextBox>(details.childDetailsPanel, "firstNameTextBox");
                 Func<object> stored = () => db.Scalar("SELECT FirstName FROM Children");
                 tree.SelectedNode = tree.Nodes[0].Nodes[0];
                 first.Text = "Anna";
@@ -203,7 +203,7 @@ namespace eSCERTS.Tests
 
                 tree.SelectedNode = tree.Nodes[0].Nodes[0];
                 first.Text = "Annie";
-                Reach.Call(details, "ChildDetails_KeyUp", details, new KeyEventArgs(Keys.Return));
+                Drive.Call(details, "ChildDetails_KeyUp", details, new KeyEventArgs(Keys.Return));
                 Assert.Equal("Annie", stored());
 
                 first.Text = "Anita";

@@ -20,9 +20,9 @@ namespace eSCERTS.Tests
                 main.Show();
                 main.childDirectoryButton_Click(null, EventArgs.Empty);
                 Application.DoEvents();
-                ListView list = Reach.Get<ListView>(main.childDir, "childListView");
+                ListView list = Drive.Get<ListView>(main.childDir, "childListView");
                 Func<int, string> column = c => String.Join("|", list.Items.Cast<ListViewItem>().Select(i => i.SubItems[c].Text));
-                Action<int> click = c => Reach.Call(main.childDir, "childListView_ColumnClick", list, new ColumnClickEventArgs(c));
+                Action<int> click = c => Drive.Call(main.childDir, "childListView_ColumnClick", list, new ColumnClickEventArgs(c));
 
                 Assert.Equal("Adams, Carl|Brown, Ann|Cole, Dora", column(1));
                 Assert.Equal(new[] { "", "Adams, Carl", "A1", new DateTime(2014, 12, 1).ToShortDateString(),

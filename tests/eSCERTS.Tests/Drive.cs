@@ -2,6 +2,7 @@ using System;
 using System.Data.SqlServerCe;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 
 namespace eSCERTS.Tests
@@ -16,10 +17,34 @@ namespace eSCERTS.Tests
             return (T)o.GetType().GetField(field, Any).GetValue(o);
         }
 
+        /// <summary>Calls a (private) method; a handler such as saveButton_Click gets a null sender and
+        /// empty EventArgs unless other arguments are given.</summary>
+        public static object Call(object o, string method, params object[] args)
+        {
+            MethodInfo m = o.GetType().GetMethod(method, Any);
+            if (args.Length == 0 && m.GetParameters().Length == 2)
+                args = new object[] { null, EventArgs.Empty };
+            try { return m.Invoke(o, args); }
+            catch (TargetInvocationException e) { ExceptionDispatchInfo.Capture(e.InnerException).Throw(); throw; }
+        }
+
         /// <summary>Calls a (private) handler as a click would.</summary>
         public static void Click(object o, string handler)
         {
-            o.GetType().GetMethod(handler, Any).Invoke(o, new object[] { null, EventArgs.Empty });
+            Call(o, handler);
+            Application.DoEvents();
+        }
+
+        /// <summary>Raises the control's Click event, so whatever is wired to it runs.</summary>
+        public static void Click(Control control)
+        {
+            typeof(Control).GetMethod("OnClick", Any).Invoke(control, new object[] { EventArgs.Empty });
+            Application.DoEvents();
+        }
+
+        public static void Click(ToolStripItem item)
+        {
+            item.PerformClick();
             Application.DoEvents();
         }
 

@@ -28,12 +28,12 @@ namespace eSCERTS.Tests
             using (new TestDatabase())
             using (MainForm main = start())
             {
-                HomePage home = Ui.Get<HomePage>(main, "homePage");
+                HomePage home = Drive.Get<HomePage>(main, "homePage");
                 foreach (var pick in new[] { Tuple.Create("childDirPictureBox", "_childDir"), Tuple.Create("formsPictureBox", "forms"),
                     Tuple.Create("referencePictureBox", "reference"), Tuple.Create("aboutDescLabel", "about") })
                 {
-                    Ui.Click(Ui.Get<Control>(home, pick.Item1));
-                    Form opened = Ui.Get<Form>(main, pick.Item2);
+                    Drive.Click(Drive.Get<Control>(home, pick.Item1));
+                    Form opened = Drive.Get<Form>(main, pick.Item2);
                     Assert.True(opened.Visible, pick.Item1);
                     Assert.Same(opened, main.ActiveMdiChild);
                 }
@@ -41,10 +41,10 @@ namespace eSCERTS.Tests
                 foreach (var pick in new[] { Tuple.Create("childDirectoryButton", "_childDir"), Tuple.Create("formsButton", "forms"),
                     Tuple.Create("referenceButton", "reference"), Tuple.Create("homeButton", "homePage"), Tuple.Create("aboutToolStripMenuItem1", "about") })
                 {
-                    Form open = Ui.Get<Form>(main, pick.Item2);
+                    Form open = Drive.Get<Form>(main, pick.Item2);
                     open.WindowState = FormWindowState.Minimized;
                     Application.DoEvents();
-                    Ui.Click(Ui.Get<ToolStripItem>(main, pick.Item1));
+                    Drive.Click(Drive.Get<ToolStripItem>(main, pick.Item1));
                     Assert.Equal(FormWindowState.Normal, open.WindowState);
                     Assert.Same(open, main.ActiveMdiChild);
                 }
@@ -60,9 +60,9 @@ namespace eSCERTS.Tests
                 foreach (var lib in new[] { Tuple.Create("formsButton", "forms", "Assessment Forms", "Blank Form.pdf"),
                     Tuple.Create("referenceButton", "reference", "Software Support", "Blank Reference.pdf") })
                 {
-                    Ui.Click(Ui.Get<ToolStripItem>(main, lib.Item1));
-                    DocumentLibrary library = Ui.Get<DocumentLibrary>(main, lib.Item2);
-                    TreeView tree = Ui.Get<TreeView>(library, "formsTreeView");
+                    Drive.Click(Drive.Get<ToolStripItem>(main, lib.Item1));
+                    DocumentLibrary library = Drive.Get<DocumentLibrary>(main, lib.Item2);
+                    TreeView tree = Drive.Get<TreeView>(library, "formsTreeView");
                     TreeNode folder = Assert.Single(tree.Nodes[0].Nodes.Cast<TreeNode>());
                     Assert.Equal(lib.Item3, folder.Text);
                     TreeNode pdf = Assert.Single(folder.Nodes.Cast<TreeNode>());   // the .rtf beside it is left out
@@ -73,8 +73,8 @@ namespace eSCERTS.Tests
                     folder.Collapse();
                     Assert.Equal(1, folder.ImageIndex);
 
-                    Ui.Call(library, "formsTreeView_NodeMouseClick", tree, new TreeNodeMouseClickEventArgs(pdf, MouseButtons.Left, 1, 0, 0));
-                    AxAcroPDFLib.AxAcroPDF viewer = Ui.Get<AxAcroPDFLib.AxAcroPDF>(library, "acrobatReader");
+                    Drive.Call(library, "formsTreeView_NodeMouseClick", tree, new TreeNodeMouseClickEventArgs(pdf, MouseButtons.Left, 1, 0, 0));
+                    AxAcroPDFLib.AxAcroPDF viewer = Drive.Get<AxAcroPDFLib.AxAcroPDF>(library, "acrobatReader");
                     Assert.Equal(lib.Item4, viewer.Text);
                     Assert.True(File.Exists(viewer.LoadedFile));
                 }
@@ -87,27 +87,27 @@ namespace eSCERTS.Tests
             using (new TestDatabase())
             using (MainForm main = start())
             {
-                Ui.Click(Ui.Get<ToolStripItem>(main, "appHelpButton"));
-                Help help = Ui.Get<Help>(main, "help");
+                Drive.Click(Drive.Get<ToolStripItem>(main, "appHelpButton"));
+                Help help = Drive.Get<Help>(main, "help");
                 Assert.True(help.Visible);
-                Assert.StartsWith("eSCERTS Help", Ui.Get<RichTextBox>(help, "helpRichTextBox").Text);
+                Assert.StartsWith("eSCERTS Help", Drive.Get<RichTextBox>(help, "helpRichTextBox").Text);
                 help.WindowState = FormWindowState.Minimized;
                 Application.DoEvents();
-                Ui.Click(Ui.Get<ToolStripItem>(main, "helpTopicsToolStripMenuItem"));
-                Assert.Same(help, Ui.Get<Help>(main, "help"));
+                Drive.Click(Drive.Get<ToolStripItem>(main, "helpTopicsToolStripMenuItem"));
+                Assert.Same(help, Drive.Get<Help>(main, "help"));
                 Assert.Equal(FormWindowState.Normal, help.WindowState);
                 Assert.Single(main.MdiChildren, f => f is Help && f.Visible);
 
-                RichTextBox focused = Ui.Get<RichTextBox>(help, "helpRichTextBox");
+                RichTextBox focused = Drive.Get<RichTextBox>(help, "helpRichTextBox");
                 Message esc = Message.Create(focused.Handle, 0x100, (IntPtr)Keys.Escape, IntPtr.Zero);   // WM_KEYDOWN
                 focused.PreProcessMessage(ref esc);
                 Application.DoEvents();
                 Assert.True(help.IsDisposed);
 
-                Ui.Click(Ui.Get<ToolStripItem>(main, "helpTopicsToolStripMenuItem"));
-                help = Ui.Get<Help>(main, "help");
+                Drive.Click(Drive.Get<ToolStripItem>(main, "helpTopicsToolStripMenuItem"));
+                help = Drive.Get<Help>(main, "help");
                 Assert.True(help.Visible);
-                Ui.Get<Button>(help, "closeButton").PerformClick();
+                Drive.Get<Button>(help, "closeButton").PerformClick();
                 Application.DoEvents();
                 Assert.True(help.IsDisposed);
             }
@@ -119,13 +119,13 @@ namespace eSCERTS.Tests
             using (new TestDatabase())
             using (MainForm main = start())
             {
-                Ui.Click(Ui.Get<ToolStripItem>(main, "aboutToolStripMenuItem1"));
-                AboutBox about = Ui.Get<AboutBox>(main, "about");
+                Drive.Click(Drive.Get<ToolStripItem>(main, "aboutToolStripMenuItem1"));
+                AboutBox about = Drive.Get<AboutBox>(main, "about");
                 Assert.Same(about, main.ActiveMdiChild);
                 Assembly program = typeof(MainForm).Assembly;
                 string version = program.GetCustomAttribute<AssemblyInformationalVersionAttribute>().InformationalVersion;
-                Assert.Equal(program.GetCustomAttribute<AssemblyProductAttribute>().Product, Ui.Get<Label>(about, "productNameLabel").Text);
-                Assert.Equal("Version " + version, Ui.Get<Label>(about, "versionLabel").Text);
+                Assert.Equal(program.GetCustomAttribute<AssemblyProductAttribute>().Product, Drive.Get<Label>(about, "productNameLabel").Text);
+                Assert.Equal("Version " + version, Drive.Get<Label>(about, "versionLabel").Text);
             }
         }
 
@@ -139,13 +139,13 @@ namespace eSCERTS.Tests
                     Tuple.Create("referenceButton", "reference"), Tuple.Create("appHelpButton", "help"),
                     Tuple.Create("aboutToolStripMenuItem1", "about"), Tuple.Create("homeButton", "homePage") })
                 {
-                    ToolStripItem opener = Ui.Get<ToolStripItem>(main, pick.Item1);
-                    Ui.Click(opener);
-                    Form first = Ui.Get<Form>(main, pick.Item2);
+                    ToolStripItem opener = Drive.Get<ToolStripItem>(main, pick.Item1);
+                    Drive.Click(opener);
+                    Form first = Drive.Get<Form>(main, pick.Item2);
                     first.Close();
                     Application.DoEvents();
-                    Ui.Click(opener);
-                    Form again = Ui.Get<Form>(main, pick.Item2);
+                    Drive.Click(opener);
+                    Form again = Drive.Get<Form>(main, pick.Item2);
                     Assert.NotSame(first, again);
                     Assert.True(again.Visible, pick.Item1);
                     Assert.Same(again, main.ActiveMdiChild);
@@ -160,31 +160,31 @@ namespace eSCERTS.Tests
             using (MainForm main = start())
             {
                 foreach (string button in new[] { "childDirectoryButton", "formsButton", "referenceButton" })
-                    Ui.Click(Ui.Get<ToolStripItem>(main, button));
+                    Drive.Click(Drive.Get<ToolStripItem>(main, button));
                 MdiClient client = main.Controls.OfType<MdiClient>().Single();
 
-                Ui.Click(Ui.Get<ToolStripItem>(main, "tileHorizontalWindowMenuItem"));
+                Drive.Click(Drive.Get<ToolStripItem>(main, "tileHorizontalWindowMenuItem"));
                 Assert.All(shown(main), f => Assert.Equal(0, f.Left));
                 Assert.All(shown(main), f => Assert.Equal(client.ClientSize.Width, f.Width));
                 Assert.Equal(4, shown(main).Select(f => f.Top).Distinct().Count());
 
-                Ui.Click(Ui.Get<ToolStripItem>(main, "tileVerticalWindowMenuItem"));
+                Drive.Click(Drive.Get<ToolStripItem>(main, "tileVerticalWindowMenuItem"));
                 Assert.All(shown(main), f => Assert.Equal(0, f.Top));
                 Assert.Equal(4, shown(main).Select(f => f.Left).Distinct().Count());
 
-                Ui.Click(Ui.Get<ToolStripItem>(main, "cascadeWindowMenuItem"));
+                Drive.Click(Drive.Get<ToolStripItem>(main, "cascadeWindowMenuItem"));
                 Assert.All(shown(main), f => Assert.Equal(f.Left, f.Top));
                 Assert.Equal(4, shown(main).Select(f => f.Left).Distinct().Count());
 
                 main.childDir.WindowState = FormWindowState.Minimized;
                 Application.DoEvents();
                 var before = shown(main).Select(f => f.Bounds).ToArray();
-                Ui.Click(Ui.Get<ToolStripItem>(main, "arrangeWindowMenuItem"));
+                Drive.Click(Drive.Get<ToolStripItem>(main, "arrangeWindowMenuItem"));
                 Assert.Equal(FormWindowState.Minimized, main.childDir.WindowState);
                 Assert.Equal(client.ClientSize.Height, main.childDir.RestoreBounds.Bottom);   // its icon, at the bottom
                 Assert.Equal(before, shown(main).Select(f => f.Bounds).ToArray());
 
-                Ui.Click(Ui.Get<ToolStripItem>(main, "exitToolStripMenuItem"));
+                Drive.Click(Drive.Get<ToolStripItem>(main, "exitToolStripMenuItem"));
                 Assert.True(main.IsDisposed);
             }
         }
