@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data.SqlServerCe;
 using System.Windows.Forms;
 
@@ -364,6 +365,7 @@ namespace eSCERTS
 
         private void printButton_Click(object sender, EventArgs e)
         {
+            ReportGenerator.ProcessChildren(new List<int> { childID });
         }
     }
 }

@@ -15,7 +15,7 @@ namespace eSCERTS
     class ReportGenerator
     {
         /// <summary>
-        /// For each child, in list order, the profile summary and then the SAP summary are appended
+        /// For each child, in list order, the profile summary, SAP summary and SAP-O are appended
         /// to the body of the main template. The result is saved as Reports\Output\Full.html and
         /// opened with the default handler for .html. An empty list still saves and opens the bare
         /// template. The Output folder must already exist, or Save throws.
@@ -59,9 +59,26 @@ namespace eSCERTS
                         node.AppendChild(mainDoc.ImportNode(cc, true));
                     }
                 }
+
+                childDoc = ProcessSapO(childID);
+                if (childDoc != null)
+                {
+                    XmlNode childNode = childDoc.GetElementsByTagName("body")[0];
+
+                    foreach (XmlNode cc in childNode.ChildNodes)
+                    {
+                        node.AppendChild(mainDoc.ImportNode(cc, true));
+                    }
+                }
             }
             mainDoc.Save(destinationPath);
-            Process.Start(destinationPath);
+            // Mono 6.8's shell execute of a document fails before it reaches xdg-open
+            // (mono/mono#17204), so on Unix the desktop's handler is started directly. MONO_IOMAP
+            // maps backslashes for file access only, so the handler is given slashes.
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                Process.Start("xdg-open", "\"" + destinationPath.Replace('\\', '/') + "\"");
+            else
+                Process.Start(destinationPath);
         }
 
         /// <summary>
@@ -322,7 +339,7 @@ namespace eSCERTS
 
         /// <summary>
         /// This has the same lookup and the same null rule as the profile summary, but fills only
-        /// the name, ID and birth date. ProcessChildren does not call it.
+        /// the name, ID and birth date. ProcessChildren appends it after the SAP summary.
         /// </summary>
         public static XmlDocument ProcessSapO(int childID)
         {
