@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data.SqlServerCe;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
 using Xunit;
@@ -48,7 +47,7 @@ namespace eSCERTS.Tests
                 foreach (ListViewItem lvi in list.Items) lvi.Checked = true;
                 File.Delete(fullHtml);
 
-                invoke(main.childDir, "printChildrenButton_Click");
+                Drive.Call(main.childDir, "printChildrenButton_Click");
 
                 Assert.Equal(fullHtml, openedFile());
                 List<Dictionary<string, string>> pages = readPages();
@@ -92,12 +91,12 @@ namespace eSCERTS.Tests
                 addAssessment(addChild("Ben", "Brook"), "Ben");
                 ListView list = refreshed(main);
                 list.Items.Cast<ListViewItem>().Single(i => i.SubItems[1].Text == "Brook, Ben").Selected = true;
-                invoke(main.childDir, "editChildButton_Click");
+                Drive.Call(main.childDir, "editChildButton_Click");
                 Application.DoEvents();
                 ChildDetails details = main.MdiChildren.OfType<ChildDetails>().Single();
                 File.Delete(fullHtml);
 
-                invoke(details.childDetailsPanel, "printButton_Click");
+                Drive.Call(details.childDetailsPanel, "printButton_Click");
 
                 Assert.Equal(fullHtml, openedFile());
                 List<Dictionary<string, string>> pages = readPages();
@@ -116,18 +115,18 @@ namespace eSCERTS.Tests
                 int ann = addChild("Ann", "Ames");
                 addAssessment(addChild("Ben", "Brook"), "Ben");
                 int assessment = addAssessment(ann, "Ann");
-                execute("INSERT INTO Scores (AssessmentID, ObjectiveID, ChoiceSelections, ChoiceText, Score) VALUES (@a, 24, '1,3', 'offers two', -1)",
+                Drive.Insert("INSERT INTO Scores (AssessmentID, ObjectiveID, ChoiceSelections, ChoiceText, Score) VALUES (@a, 24, '1,3', 'offers two', -1)",
                     new SqlCeParameter("@a", assessment));
-                execute("INSERT INTO Scores (AssessmentID, ObjectiveID, ChoiceSelections, ChoiceText, Score) VALUES (@a, 4, '2', 'looks', 2)",
+                Drive.Insert("INSERT INTO Scores (AssessmentID, ObjectiveID, ChoiceSelections, ChoiceText, Score) VALUES (@a, 4, '2', 'looks', 2)",
                     new SqlCeParameter("@a", assessment));
                 ListView list = refreshed(main);
                 list.Items.Cast<ListViewItem>().Single(i => (int)i.Tag == ann).Checked = true;
                 string csv = Path.Combine(Path.GetTempPath(), "escerts-export-" + Guid.NewGuid().ToString("N") + ".csv");
-                ((SaveFileDialog)field(main.childDir, "saveFileDialog")).FileName = csv;
+                (Drive.Get<SaveFileDialog>(main.childDir, "saveFileDialog")).FileName = csv;
                 List<string> messages = new List<string>();
 
                 using (Timer driver = dialogDriver(messages))
-                    invoke(main.childDir, "exportChildrenButton_Click");
+                    Drive.Call(main.childDir, "exportChildrenButton_Click");
 
                 Assert.Empty(messages);
                 string[] lines = File.ReadAllLines(csv);
@@ -163,12 +162,12 @@ namespace eSCERTS.Tests
         static ListView refreshed(MainForm main)
         {
             main.childDir.refreshList();
-            return (ListView)field(main.childDir, "childListView");
+            return Drive.Get<ListView>(main.childDir, "childListView");
         }
 
         static int addChild(string first, string last)
         {
-            return execute("INSERT INTO Children (ExternalID, FirstName, LastName, BirthDate, AddedDate, ModifiedDate, StageID, Sex) " +
+            return Drive.Insert("INSERT INTO Children (ExternalID, FirstName, LastName, BirthDate, AddedDate, ModifiedDate, StageID, Sex) " +
                 "VALUES (@id, @first, @last, @birth, @today, @today, 2, 'F')", new SqlCeParameter("@id", "ID-" + first),
                 new SqlCeParameter("@first", first), new SqlCeParameter("@last", last),
                 new SqlCeParameter("@birth", new DateTime(2019, 3, 4)), new SqlCeParameter("@today", DateTime.Today));
@@ -179,7 +178,7 @@ namespace eSCERTS.Tests
         {
             string[] texts = { n + " spring", n + "'s story", n + "'s team", n + " leaves", n + " looks", n + " offers",
                 n + " is accurate", n + " reads", n + " calms", n + " hears" };
-            return execute("INSERT INTO Assessments (ChildID, ObservationStartDate, StageID, GroupSize, Partner, Context, ActivityVariables, " +
+            return Drive.Insert("INSERT INTO Assessments (ChildID, ObservationStartDate, StageID, GroupSize, Partner, Context, ActivityVariables, " +
                 "ChildWkObj1ID, PtnrWkObj1ID, FamilyEd1Frequency, AssessmentName, Background, Team, Transition1, ChildWkObj1Text, " +
                 "PtnrWkObj1Text, FamilyQ1Text, FamilyEd1Activity, ProviderEm5Activity, FurtherAssessmentText) VALUES (@child, @start, 2, " +
                 "'S', 'FA,UP', 'H,C', 'AD,ST', 4, 24, 1, @t0, @t1, @t2, @t3, @t4, @t5, @t6, @t7, @t8, @t9)",
@@ -187,18 +186,6 @@ namespace eSCERTS.Tests
                     new SqlCeParameter("@start", new DateTime(2024, 5, 6)) }).ToArray());
         }
 
-        /// <summary>Runs an insert through the program's connection and returns the new row's ID.</summary>
-        static int execute(string sql, params SqlCeParameter[] parameters)
-        {
-            DBConnection db = new DBConnection();
-            db.open();
-            try
-            {
-                db.executeNonQuery(sql, parameters);
-                return Convert.ToInt32(db.executeScalar("SELECT @@IDENTITY"));
-            }
-            finally { db.close(); }
-        }
 
         /// <summary>Each page div of Full.html, in order, as its named elements' texts.</summary>
         static List<Dictionary<string, string>> readPages()
@@ -223,7 +210,7 @@ namespace eSCERTS.Tests
                 {
                     if (f.GetType().Name == "MessageBoxForm")
                     {
-                        messages.Add(f.Text + ": " + field(f, "msgbox_text"));
+                        messages.Add(f.Text + ": " + Drive.Get<string>(f, "msgbox_text"));
                         f.Close();
                     }
                     else if (f.Modal && f.AcceptButton != null)
@@ -232,17 +219,6 @@ namespace eSCERTS.Tests
             };
             timer.Start();
             return timer;
-        }
-
-        static object field(object o, string name)
-        {
-            return o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
-        }
-
-        static void invoke(object o, string handler)
-        {
-            o.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
-                .Invoke(o, new object[] { null, EventArgs.Empty });
         }
     }
 }
