@@ -113,11 +113,11 @@ namespace eSCERTS
         {
             InitializeComponent();
             Assembly assembly = Assembly.GetExecutingAssembly();
-            this.Text = "About " + Application.ProductName;
-            productNameLabel.Text = Application.ProductName;
-            versionLabel.Text = "Version " + Application.ProductVersion;
-            copyrightLabel.Text = ((AssemblyCopyrightAttribute)Attribute.GetCustomAttribute(assembly, typeof(AssemblyCopyrightAttribute))).Copyright;
-            descriptionTextBox.Text = ((AssemblyDescriptionAttribute)Attribute.GetCustomAttribute(assembly, typeof(AssemblyDescriptionAttribute))).Description;
+            productNameLabel.Text = assembly.GetCustomAttribute<AssemblyProductAttribute>().Product;
+            this.Text = "About " + productNameLabel.Text;
+            versionLabel.Text = "Version " + assembly.GetCustomAttribute<AssemblyInformationalVersionAttribute>().InformationalVersion;
+            copyrightLabel.Text = assembly.GetCustomAttribute<AssemblyCopyrightAttribute>().Copyright;
+            descriptionTextBox.Text = assembly.GetCustomAttribute<AssemblyDescriptionAttribute>().Description;
         }
 
         public void restoreWindowState()
