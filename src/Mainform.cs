@@ -287,8 +287,10 @@ namespace eSCERTS
             {
                 Form activeChild = this.ActiveMdiChild;
                 // Clearing then restoring the active child before the Window menu opens makes the
-                // MDI window list bound to this menu mark the current child again.
-                ActivateMdiChild(null);
+                // MDI window list bound to this menu mark the current child again. Mono's MDI client
+                // cannot activate null (it throws), so there the child is only activated again.
+                if (Environment.OSVersion.Platform != PlatformID.Unix)
+                    ActivateMdiChild(null);
                 ActivateMdiChild(activeChild);
             }
             

@@ -17,6 +17,21 @@ namespace eSCERTS.Tests
             return main;
         }
 
+        /// <summary>Opens the Window menu as a click on it does, so its DropDownOpening runs first.</summary>
+        static ToolStripMenuItem openWindowMenu(MainForm main)
+        {
+            ToolStripMenuItem window = Drive.Get<ToolStripMenuItem>(main, "windowMenuItem");
+            window.ShowDropDown();
+            Application.DoEvents();
+            return window;
+        }
+
+        static void clickWindowMenu(MainForm main, string item)
+        {
+            openWindowMenu(main);
+            Drive.Click(Drive.Get<ToolStripItem>(main, item));
+        }
+
         static Form[] shown(MainForm main)
         {
             return main.MdiChildren.Where(f => f.Visible && f.WindowState == FormWindowState.Normal).ToArray();
@@ -162,24 +177,27 @@ namespace eSCERTS.Tests
                 foreach (string button in new[] { "childDirectoryButton", "formsButton", "referenceButton" })
                     Drive.Click(Drive.Get<ToolStripItem>(main, button));
                 MdiClient client = main.Controls.OfType<MdiClient>().Single();
+                ToolStripMenuItem[] listed = openWindowMenu(main).DropDownItems.OfType<ToolStripMenuItem>().Skip(4).ToArray();
+                Assert.Equal(4, listed.Length);   // the open windows, the current one marked
+                Assert.EndsWith(main.ActiveMdiChild.Text, listed.Single(i => i.Checked).Text);
 
-                Drive.Click(Drive.Get<ToolStripItem>(main, "tileHorizontalWindowMenuItem"));
+                clickWindowMenu(main, "tileHorizontalWindowMenuItem");
                 Assert.All(shown(main), f => Assert.Equal(0, f.Left));
                 Assert.All(shown(main), f => Assert.Equal(client.ClientSize.Width, f.Width));
                 Assert.Equal(4, shown(main).Select(f => f.Top).Distinct().Count());
 
-                Drive.Click(Drive.Get<ToolStripItem>(main, "tileVerticalWindowMenuItem"));
+                clickWindowMenu(main, "tileVerticalWindowMenuItem");
                 Assert.All(shown(main), f => Assert.Equal(0, f.Top));
                 Assert.Equal(4, shown(main).Select(f => f.Left).Distinct().Count());
 
-                Drive.Click(Drive.Get<ToolStripItem>(main, "cascadeWindowMenuItem"));
+                clickWindowMenu(main, "cascadeWindowMenuItem");
                 Assert.All(shown(main), f => Assert.Equal(f.Left, f.Top));
                 Assert.Equal(4, shown(main).Select(f => f.Left).Distinct().Count());
 
                 main.childDir.WindowState = FormWindowState.Minimized;
                 Application.DoEvents();
                 var before = shown(main).Select(f => f.Bounds).ToArray();
-                Drive.Click(Drive.Get<ToolStripItem>(main, "arrangeWindowMenuItem"));
+                clickWindowMenu(main, "arrangeWindowMenuItem");
                 Assert.Equal(FormWindowState.Minimized, main.childDir.WindowState);
                 Assert.Equal(client.ClientSize.Height, main.childDir.RestoreBounds.Bottom);   // its icon, at the bottom
                 Assert.Equal(before, shown(main).Select(f => f.Bounds).ToArray());
