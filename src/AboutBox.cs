@@ -137,8 +137,8 @@ namespace eSCERTS
             if (WindowState == FormWindowState.Minimized && currentWindowState != FormWindowState.Minimized)
             {
                 priorWindowState = currentWindowState;
-                currentWindowState = WindowState;
             }
+            currentWindowState = WindowState;
         }
 
         #region Event

@@ -140,8 +140,12 @@ namespace eSCERTS
                 conn2.open();
                 sql = getUpdateSQL();
                 conn2.executeNonQuery(sql);
-                conn2.close();
                 this.familyQ1TextBox.Focus();
+                mdiParent.setStatusMessage("Save complete.");
+                // Reloads so the boxes show exactly what the database now holds, including trimmed
+                // text.
+                displayData();
+                _dirty = false;
 
             }
             catch (Exception ex)
@@ -151,11 +155,7 @@ namespace eSCERTS
             }
             finally
             {
-                mdiParent.setStatusMessage("Save complete.");
-                // Reloads so the boxes show exactly what the database now holds, including trimmed
-                // text.
-                displayData();
-                _dirty = false;
+                conn2.close();
                 Cursor = Cursors.Default;
 
 

@@ -172,6 +172,8 @@ namespace eSCERTS
                     partnerObjectives[i, 1] = (string)rdr[txtField];
                 }
             }
+            rdr.Close();
+            db.close();
         }
 
         /// <summary>
@@ -227,7 +229,9 @@ namespace eSCERTS
                 db.open();
                 db.executeNonQuery(getUpdateSQL());
                 column1Item1ObjectiveComboBox.Focus();
-                db.close();
+                mdiParent.setStatusMessage("Save complete.");
+                displayData();
+                _dirty = false;
             }
             catch (Exception ex)
             {
@@ -236,9 +240,7 @@ namespace eSCERTS
             }
             finally
             {
-                mdiParent.setStatusMessage("Save complete.");
-                displayData();
-                _dirty = false;
+                db.close();
                 Cursor = Cursors.Default;
             }
         }

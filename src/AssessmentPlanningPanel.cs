@@ -155,10 +155,12 @@ namespace eSCERTS
                
                 conn.executeNonQuery(this.getUpdateSQL());
 
-                conn.close();
-
                 // set the focus of the further assessment text box
                 furtherAssessmentTextBox.Focus();
+                mdiParent.setStatusMessage("Save complete.");
+                // Reloading shows the text as stored, which was trimmed before saving.
+                this.displayData();
+                _dirty = false;
                
             }
             catch (Exception ex)
@@ -168,10 +170,7 @@ namespace eSCERTS
             }
             finally
             {
-                mdiParent.setStatusMessage("Save complete.");
-                // Reloading shows the text as stored, which was trimmed before saving.
-                this.displayData();
-                _dirty = false;
+                conn.close();
                 // Sits in finally so the wait cursor is restored even when saving throws.
                 Cursor = Cursors.Default;
             }

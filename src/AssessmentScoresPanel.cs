@@ -207,9 +207,8 @@ namespace eSCERTS {
             // px to its left.
             dateOfBirthValueLabel.Left = tabControl.Left + tabControl.Width - dateOfBirthValueLabel.Width;
             dateOfBirthLabel.Left = dateOfBirthValueLabel.Left - 75;
-            // Moving by half the width change keeps the button centred under the tab control,
-            // which is anchored on the left.
-            saveButton.Left += deltaWidth / 2;
+            // Keeps the button centred under the tab control, which is anchored on the left.
+            saveButton.Left = tabControl.Left + (tabControl.Width - saveButton.Width) / 2;
             saveButton.Top += deltaHeight;
             // Only observation lines placed directly on a tab page are widened. Controls nested
             // any deeper keep their width.

@@ -1251,12 +1251,16 @@ namespace eSCERTS
                 // One UPDATE rewrites all forty support plan columns of this assessment's row,
                 // including slots left empty by compaction.
                 dbc.executeNonQuery(getUpdateSQL());
-                dbc.close();
 
                 //trick that moves focus to first editable data field
                 //eliminating a tab recursion situation that was painful to
                 //fix properly
                 fEdActivity1TextBox.Focus();
+                mdiParent.setStatusMessage("Save complete.");
+                // Reloading from the database makes the panel show the rows as stored, packed
+                // upward. It also resets the dirty flag.
+                this.displayData();
+                _dirty = false;
             }
             catch (Exception caught)
             {
@@ -1266,11 +1270,7 @@ namespace eSCERTS
             }
             finally
             {
-                mdiParent.setStatusMessage("Save complete.");
-                // Reloading from the database makes the panel show the rows as stored, packed
-                // upward. It also resets the dirty flag.
-                this.displayData();
-                _dirty = false;
+                dbc.close();
                 this.Cursor = Cursors.Default;
             }
         }

@@ -316,16 +316,22 @@ namespace eSCERTS
 			// keep their previous values.
 			string query = "SELECT * FROM Children c, Stages s WHERE s.StageID = c.StageID and c.ChildID = " + this.childID;
 			SqlCeDataReader reader = db.executeReader(query);
-			// If more than one row matches, the last row read wins.
-			while (reader.Read())
+			try
 			{
-				childName = (string)reader["LastName"] + ", " + (string)reader["FirstName"];
-                childDOB = ((DateTime)reader["BirthDate"]).ToShortDateString();
-                stageID = (int)reader["StageID"];
-                stageDesc = (string)reader["Description"];
+				// If more than one row matches, the last row read wins.
+				while (reader.Read())
+				{
+					childName = (string)reader["LastName"] + ", " + (string)reader["FirstName"];
+					childDOB = ((DateTime)reader["BirthDate"]).ToShortDateString();
+					stageID = (int)reader["StageID"];
+					stageDesc = (string)reader["Description"];
+				}
 			}
-			reader.Close();
-			db.close();
+			finally
+			{
+				reader.Close();
+				db.close();
+			}
 			setDialogTitle();
 		}
 
@@ -468,6 +474,7 @@ namespace eSCERTS
                 if (control is AssessmentDetailsPanel || control is AssessmentScoresPanel || control is AssessmentObjectivesPanel || control is AssessmentFamilyPanel || control is AssessmentPlanningPanel || control is AssessmentSupportPanel || control is AssessmentProfilePanel)
                 {
                     splitContainer.Panel2.Controls.Remove(control);
+                    control.Dispose();
                 }
             }
             // Fresh panels start hidden, so callers must select a node again to show one.
@@ -556,7 +563,7 @@ namespace eSCERTS
 				// text>". Only the first two parts are read for every kind; the third is read only
 				// by the kinds that set assessmentDate.
 				string[] tags = ((string)e.Node.Tag).Split('.');
-				int id = Convert.ToInt16(tags[1]);
+				int id = Convert.ToInt32(tags[1]);
 				switch (tags[0])
 				{
 					case NODE_ASSESSMENT_DETAILS:

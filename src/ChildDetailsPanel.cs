@@ -158,7 +158,8 @@ namespace eSCERTS
             try
             {
                 db.open();
-                db.executeNonQuery(sql);
+                db.executeNonQuery(sql, new SqlCeParameter("@BirthDate", dateOfBirthPicker.Value.Date),
+                    new SqlCeParameter("@Today", DateTime.Today));
                 _dirty = false;
                 mdiParent.childDir.refreshList();
                 firstNameTextBox.Focus();
@@ -174,14 +175,6 @@ namespace eSCERTS
                     // also make sure the parent form has the new ID
                     parentForm.childID = childID;
                 }
-                db.close();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show("An error occurred while saving the child's information:\n" + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
-            finally
-            {
                 // update the parent window
                 parentForm.childName = lastNameTextBox.Text + ", " + firstNameTextBox.Text;
                 parentForm.childDOB = dateOfBirthPicker.Value.ToShortDateString();
@@ -195,22 +188,27 @@ namespace eSCERTS
                 parentForm.assessmentProfilePanel.stageID =
                     ((KeyedItem)communicationStageComboBox.SelectedItem).itemKey;
                 mdiParent.setStatusMessage("Save complete.");
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("An error occurred while saving the child's information:\n" + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                db.close();
                 Cursor = Cursors.Default;
             }
         }
 
         private String getInsertSQL()
         {
-            // text fields go through escapeSingleQuotes, while dates are written with
-            // ToShortDateString in the current culture's format.
+            // text fields go through escapeSingleQuotes, while the dates are the parameters
+            // @BirthDate and @Today.
             return "INSERT INTO Children (ExternalID, FirstName, LastName, BirthDate, AddedDate, ModifiedDate, " +
                 "StageID, Sex) VALUES ('" +
                 DBConnection.escapeSingleQuotes(childIDTextBox.Text) + "', '" +
                 DBConnection.escapeSingleQuotes(firstNameTextBox.Text) + "', '" +
-                DBConnection.escapeSingleQuotes(lastNameTextBox.Text) + "', '" +
-                dateOfBirthPicker.Value.ToShortDateString() + "', '" +
-                DateTime.Today.ToShortDateString() + "', '" +
-                DateTime.Today.ToShortDateString() + "', " +
+                DBConnection.escapeSingleQuotes(lastNameTextBox.Text) + "', @BirthDate, @Today, @Today, " +
                 ((KeyedItem)communicationStageComboBox.SelectedItem).itemKey + ", '" +
                 (String)sexComboBox.SelectedItem + "' )";
         }
@@ -220,9 +218,8 @@ namespace eSCERTS
             return "UPDATE Children SET ExternalID = '" +
                 DBConnection.escapeSingleQuotes(childIDTextBox.Text) + "', FirstName = '" +
                 DBConnection.escapeSingleQuotes(firstNameTextBox.Text) + "', LastName = '" +
-                DBConnection.escapeSingleQuotes(lastNameTextBox.Text) + "', BirthDate = '" +
-                dateOfBirthPicker.Value.ToShortDateString() + "', ModifiedDate = '" +
-                DateTime.Today.ToShortDateString() + "', StageID = " +
+                DBConnection.escapeSingleQuotes(lastNameTextBox.Text) + "', BirthDate = @BirthDate" +
+                ", ModifiedDate = @Today, StageID = " +
                 ((KeyedItem)communicationStageComboBox.SelectedItem).itemKey + ", Sex = '" +
                 (String)sexComboBox.SelectedItem + "' WHERE ChildID = " +
                 childID;

@@ -225,17 +225,22 @@ namespace eSCERTS
 
             SqlCeDataReader rdr = dbConn.executeReader(sql);
 
-            while (rdr.Read())
+            try
             {
-                // One row per child. The inner join with Stages means a child whose StageID has no
-                // Stages row writes nothing. A NULL in any of these columns makes the cast throw.
-                w.WriteLine("\"" + (String)rdr["FirstName"] + "\",\"" + (String)rdr["LastName"] + "\",\"" + ((DateTime)rdr["BirthDate"]).ToShortDateString() + "\",\""
-                    + (String)rdr["Sex"] + "\",\"" + (String)rdr["Description"] + "\",\"" + (String)rdr["ExternalID"] + "\",\"" + ((DateTime)rdr["AddedDate"]).ToShortDateString()
-                    + "\",\"" + ((DateTime)rdr["ModifiedDate"]).ToShortDateString() + "\"");
+                while (rdr.Read())
+                {
+                    // One row per child. The inner join with Stages means a child whose StageID has no
+                    // Stages row writes nothing. A NULL in any of these columns makes the cast throw.
+                    w.WriteLine("\"" + (String)rdr["FirstName"] + "\",\"" + (String)rdr["LastName"] + "\",\"" + ((DateTime)rdr["BirthDate"]).ToShortDateString() + "\",\""
+                        + (String)rdr["Sex"] + "\",\"" + (String)rdr["Description"] + "\",\"" + (String)rdr["ExternalID"] + "\",\"" + ((DateTime)rdr["AddedDate"]).ToShortDateString()
+                        + "\",\"" + ((DateTime)rdr["ModifiedDate"]).ToShortDateString() + "\"");
+                }
             }
-
-            rdr.Close();
-            dbConn.close();        
+            finally
+            {
+                rdr.Close();
+                dbConn.close();
+            }
         }
 
         private void writeAssessmentData(StreamWriter w, int childID)
@@ -247,74 +252,79 @@ namespace eSCERTS
 
             SqlCeDataReader rdr = dbConn.executeReader(sql);
 
-            while (rdr.Read())
+            try
             {
-                // Runs once per assessment, on a second connection opened while this reader is
-                // still open. Objective IDs are looked up only among the objectives of the
-                // assessment's own stage.
-                Hashtable[] objTextLists = getObjectiveIDLists((int)rdr["StageID"]);
+                while (rdr.Read())
+                {
+                    // Runs once per assessment, on a second connection opened while this reader is
+                    // still open. Objective IDs are looked up only among the objectives of the
+                    // assessment's own stage.
+                    Hashtable[] objTextLists = getObjectiveIDLists((int)rdr["StageID"]);
 
-                Hashtable childObjTextList = objTextLists[0];
-                Hashtable partnerObjTextList = objTextLists[1];
+                    Hashtable childObjTextList = objTextLists[0];
+                    Hashtable partnerObjTextList = objTextLists[1];
 
-                String[] frequencyText = {"", "Daily", "Weekly", "2x / Week", "3x / Week", "Monthly", "2x / Month","3x /Month", "Quarterly", "Other"};
+                    String[] frequencyText = {"", "Daily", "Weekly", "2x / Week", "3x / Week", "Monthly", "2x / Month","3x /Month", "Quarterly", "Other"};
 
-                // Only ObservationLength and the Family, Provider and FurtherAssessment columns
-                // are checked for NULL. Every other column is cast directly, so a NULL there
-                // throws. An objective ID not in the stage's table looks up null, and
-                // concatenating null writes an empty field.
-                w.WriteLine("\"" + ((DateTime)rdr["ObservationStartDate"]).ToShortDateString() + "\",\"" + ((DateTime)rdr["LastModifiedDate"]).ToShortDateString()
-                    + "\",\"" + (String)rdr["AssessmentName"] + "\",\"" + (String)rdr["Description"] + "\",\"" + (String)rdr["Background"] + "\",\"" + (String)rdr["Team"] + "\",\"" 
-                    + convertGroupSizeString((String)rdr["GroupSize"]) + "\",\"" + convertPartnerString((String)rdr["Partner"]) + "\",\"" + convertNaturalContextString((String)rdr["Context"])
-                    + "\",\"" + convertActivityString((String)rdr["ActivityVariables"]) + "\",\"" + (String)rdr["Transition1"] + "\",\"" + (String)rdr["Transition2"] + "\",\"" + (String)rdr["Transition3"]
-                    + "\",\"" + (rdr["ObservationLength"].Equals(System.DBNull.Value) ? "00:00" : ((DateTime)rdr["ObservationLength"]).ToShortTimeString()) + "\",\"" + childObjTextList[(int)rdr["ChildWkObj1ID"]]
-                    + "\",\"" + childObjTextList[(int)rdr["ChildWkObj2ID"]] + "\",\"" + childObjTextList[(int)rdr["ChildWkObj3ID"]] + "\",\"" + childObjTextList[(int)rdr["ChildWkObj4ID"]]
-                    + "\",\"" + childObjTextList[(int)rdr["ChildWkObj5ID"]] + "\",\"" + childObjTextList[(int)rdr["ChildWkObj6ID"]] + "\",\"" + childObjTextList[(int)rdr["ChildWkObj7ID"]] + "\",\"" + childObjTextList[(int)rdr["ChildWkObj8ID"]] 
-                    + "\",\"" + (String)rdr["ChildWkObj1Text"] + "\",\"" + (String)rdr["ChildWkObj2Text"] + "\",\"" + (String)rdr["ChildWkObj3Text"] + "\",\"" + (String)rdr["ChildWkObj4Text"] + "\",\"" + (String)rdr["ChildWkObj5Text"] + "\",\"" + (String)rdr["ChildWkObj6Text"] + "\",\"" 
-                    + (String)rdr["ChildWkObj7Text"] + "\",\"" + (String)rdr["ChildWkObj8Text"] + "\",\"" + partnerObjTextList[(int)rdr["PtnrWkObj1ID"]]
-                    + "\",\"" + partnerObjTextList[(int)rdr["PtnrWkObj2ID"]] + "\",\"" + partnerObjTextList[(int)rdr["PtnrWkObj3ID"]] + "\",\"" + partnerObjTextList[(int)rdr["PtnrWkObj4ID"]]
-                    + "\",\"" + partnerObjTextList[(int)rdr["PtnrWkObj5ID"]] + "\",\"" + partnerObjTextList[(int)rdr["PtnrWkObj6ID"]] + "\",\"" + partnerObjTextList[(int)rdr["PtnrWkObj7ID"]] + "\",\"" + partnerObjTextList[(int)rdr["PtnrWkObj8ID"]]
-                    + "\",\"" + (String)rdr["PtnrWkObj1Text"] + "\",\"" + (String)rdr["PtnrWkObj2Text"] + "\",\"" + (String)rdr["PtnrWkObj3Text"] + "\",\"" + (String)rdr["PtnrWkObj4Text"] + "\",\"" + (String)rdr["PtnrWkObj5Text"] + "\",\"" + (String)rdr["PtnrWkObj6Text"] + "\",\"" + (String)rdr["PtnrWkObj7Text"] + "\",\"" + (String)rdr["PtnrWkObj8Text"]
-                    + "\",\"" + (rdr["FamilyQ1Text"].Equals(System.DBNull.Value) ? "" : (String)rdr["FamilyQ1Text"]) + "\",\"" + (rdr["FamilyQ2Text"].Equals(System.DBNull.Value) ? "" : (String)rdr["FamilyQ2Text"])
-                    + "\",\"" + (rdr["FamilyQ3Text"].Equals(System.DBNull.Value) ? "" : (String)rdr["FamilyQ3Text"]) + "\",\"" + (rdr["FamilyQ4Text"].Equals(System.DBNull.Value) ? "" : (String)rdr["FamilyQ4Text"])
-                    + "\",\"" + (rdr["FamilyEd1Activity"].Equals(System.DBNull.Value) ? "" : (String)rdr["FamilyEd1Activity"])
-                    + "\",\"" + (rdr["FamilyEd2Activity"].Equals(System.DBNull.Value) ? "" : (String)rdr["FamilyEd2Activity"])
-                    + "\",\"" + (rdr["FamilyEd3Activity"].Equals(System.DBNull.Value) ? "" : (String)rdr["FamilyEd3Activity"])
-                    + "\",\"" + (rdr["FamilyEd4Activity"].Equals(System.DBNull.Value) ? "" : (String)rdr["FamilyEd4Activity"])
-                    + "\",\"" + (rdr["FamilyEd5Activity"].Equals(System.DBNull.Value) ? "" : (String)rdr["FamilyEd5Activity"])
-                    + "\",\"" + frequencyText[(int)rdr["FamilyEd1Frequency"] + 1] + "\",\"" + frequencyText[(int)rdr["FamilyEd2Frequency"] + 1]
-                    + "\",\"" + frequencyText[(int)rdr["FamilyEd3Frequency"] + 1] + "\",\"" + frequencyText[(int)rdr["FamilyEd4Frequency"] + 1] + "\",\"" + frequencyText[(int)rdr["FamilyEd5Frequency"] + 1] 
-                    + "\",\"" + (rdr["FamilyEm1Activity"].Equals(System.DBNull.Value) ? "" : (String)rdr["FamilyEm1Activity"])
-                    + "\",\"" + (rdr["FamilyEm2Activity"].Equals(System.DBNull.Value) ? "" : (String)rdr["FamilyEm2Activity"])
-                    + "\",\"" + (rdr["FamilyEm3Activity"].Equals(System.DBNull.Value) ? "" : (String)rdr["FamilyEm3Activity"])
-                    + "\",\"" + (rdr["FamilyEm4Activity"].Equals(System.DBNull.Value) ? "" : (String)rdr["FamilyEm4Activity"])
-                    + "\",\"" + (rdr["FamilyEm5Activity"].Equals(System.DBNull.Value) ? "" : (String)rdr["FamilyEm5Activity"])
-                    + "\",\"" + frequencyText[(int)rdr["FamilyEm1Frequency"] + 1] + "\",\"" + frequencyText[(int)rdr["FamilyEm2Frequency"] + 1]
-                    + "\",\"" + frequencyText[(int)rdr["FamilyEm3Frequency"] + 1] + "\",\"" + frequencyText[(int)rdr["FamilyEm4Frequency"] + 1] + "\",\"" + frequencyText[(int)rdr["FamilyEm5Frequency"] + 1] 
-                    + "\",\"" + (rdr["ProviderEd1Activity"].Equals(System.DBNull.Value) ? "" : (String)rdr["ProviderEd1Activity"])
-                    + "\",\"" + (rdr["ProviderEd2Activity"].Equals(System.DBNull.Value) ? "" : (String)rdr["ProviderEd2Activity"])
-                    + "\",\"" + (rdr["ProviderEd3Activity"].Equals(System.DBNull.Value) ? "" : (String)rdr["ProviderEd3Activity"])
-                    + "\",\"" + (rdr["ProviderEd4Activity"].Equals(System.DBNull.Value) ? "" : (String)rdr["ProviderEd4Activity"])
-                    + "\",\"" + (rdr["ProviderEd5Activity"].Equals(System.DBNull.Value) ? "" : (String)rdr["ProviderEd5Activity"])
-                    + "\",\"" + frequencyText[(int)rdr["ProviderEd1Frequency"] + 1] + "\",\"" + frequencyText[(int)rdr["ProviderEd2Frequency"] + 1]
-                    + "\",\"" + frequencyText[(int)rdr["ProviderEd3Frequency"] + 1] + "\",\"" + frequencyText[(int)rdr["ProviderEd4Frequency"] + 1] + "\",\"" + frequencyText[(int)rdr["ProviderEd5Frequency"] + 1] 
-                    + "\",\"" + (rdr["ProviderEm1Activity"].Equals(System.DBNull.Value) ? "" : (String)rdr["ProviderEm1Activity"])
-                    + "\",\"" + (rdr["ProviderEm2Activity"].Equals(System.DBNull.Value) ? "" : (String)rdr["ProviderEm2Activity"])
-                    + "\",\"" + (rdr["ProviderEm3Activity"].Equals(System.DBNull.Value) ? "" : (String)rdr["ProviderEm3Activity"])
-                    + "\",\"" + (rdr["ProviderEm4Activity"].Equals(System.DBNull.Value) ? "" : (String)rdr["ProviderEm4Activity"])
-                    + "\",\"" + (rdr["ProviderEm5Activity"].Equals(System.DBNull.Value) ? "" : (String)rdr["ProviderEm5Activity"])
-                    + "\",\"" + frequencyText[(int)rdr["ProviderEm1Frequency"] + 1] + "\",\"" + frequencyText[(int)rdr["ProviderEm2Frequency"] + 1]
-                    + "\",\"" + frequencyText[(int)rdr["ProviderEm3Frequency"] + 1] + "\",\"" + frequencyText[(int)rdr["ProviderEm4Frequency"] + 1] + "\",\"" + frequencyText[(int)rdr["ProviderEm5Frequency"] + 1] 
-                    + "\",\"" + (rdr["FurtherAssessmentText"].Equals(System.DBNull.Value) ? "" : (String)rdr["FurtherAssessmentText"]) + "\"");
+                    // Only ObservationLength and the Family, Provider and FurtherAssessment columns
+                    // are checked for NULL. Every other column is cast directly, so a NULL there
+                    // throws. An objective ID not in the stage's table looks up null, and
+                    // concatenating null writes an empty field.
+                    w.WriteLine("\"" + ((DateTime)rdr["ObservationStartDate"]).ToShortDateString() + "\",\"" + ((DateTime)rdr["LastModifiedDate"]).ToShortDateString()
+                        + "\",\"" + (String)rdr["AssessmentName"] + "\",\"" + (String)rdr["Description"] + "\",\"" + (String)rdr["Background"] + "\",\"" + (String)rdr["Team"] + "\",\"" 
+                        + convertGroupSizeString((String)rdr["GroupSize"]) + "\",\"" + convertPartnerString((String)rdr["Partner"]) + "\",\"" + convertNaturalContextString((String)rdr["Context"])
+                        + "\",\"" + convertActivityString((String)rdr["ActivityVariables"]) + "\",\"" + (String)rdr["Transition1"] + "\",\"" + (String)rdr["Transition2"] + "\",\"" + (String)rdr["Transition3"]
+                        + "\",\"" + (rdr["ObservationLength"].Equals(System.DBNull.Value) ? "00:00" : ((DateTime)rdr["ObservationLength"]).ToShortTimeString()) + "\",\"" + childObjTextList[(int)rdr["ChildWkObj1ID"]]
+                        + "\",\"" + childObjTextList[(int)rdr["ChildWkObj2ID"]] + "\",\"" + childObjTextList[(int)rdr["ChildWkObj3ID"]] + "\",\"" + childObjTextList[(int)rdr["ChildWkObj4ID"]]
+                        + "\",\"" + childObjTextList[(int)rdr["ChildWkObj5ID"]] + "\",\"" + childObjTextList[(int)rdr["ChildWkObj6ID"]] + "\",\"" + childObjTextList[(int)rdr["ChildWkObj7ID"]] + "\",\"" + childObjTextList[(int)rdr["ChildWkObj8ID"]] 
+                        + "\",\"" + (String)rdr["ChildWkObj1Text"] + "\",\"" + (String)rdr["ChildWkObj2Text"] + "\",\"" + (String)rdr["ChildWkObj3Text"] + "\",\"" + (String)rdr["ChildWkObj4Text"] + "\",\"" + (String)rdr["ChildWkObj5Text"] + "\",\"" + (String)rdr["ChildWkObj6Text"] + "\",\"" 
+                        + (String)rdr["ChildWkObj7Text"] + "\",\"" + (String)rdr["ChildWkObj8Text"] + "\",\"" + partnerObjTextList[(int)rdr["PtnrWkObj1ID"]]
+                        + "\",\"" + partnerObjTextList[(int)rdr["PtnrWkObj2ID"]] + "\",\"" + partnerObjTextList[(int)rdr["PtnrWkObj3ID"]] + "\",\"" + partnerObjTextList[(int)rdr["PtnrWkObj4ID"]]
+                        + "\",\"" + partnerObjTextList[(int)rdr["PtnrWkObj5ID"]] + "\",\"" + partnerObjTextList[(int)rdr["PtnrWkObj6ID"]] + "\",\"" + partnerObjTextList[(int)rdr["PtnrWkObj7ID"]] + "\",\"" + partnerObjTextList[(int)rdr["PtnrWkObj8ID"]]
+                        + "\",\"" + (String)rdr["PtnrWkObj1Text"] + "\",\"" + (String)rdr["PtnrWkObj2Text"] + "\",\"" + (String)rdr["PtnrWkObj3Text"] + "\",\"" + (String)rdr["PtnrWkObj4Text"] + "\",\"" + (String)rdr["PtnrWkObj5Text"] + "\",\"" + (String)rdr["PtnrWkObj6Text"] + "\",\"" + (String)rdr["PtnrWkObj7Text"] + "\",\"" + (String)rdr["PtnrWkObj8Text"]
+                        + "\",\"" + (rdr["FamilyQ1Text"].Equals(System.DBNull.Value) ? "" : (String)rdr["FamilyQ1Text"]) + "\",\"" + (rdr["FamilyQ2Text"].Equals(System.DBNull.Value) ? "" : (String)rdr["FamilyQ2Text"])
+                        + "\",\"" + (rdr["FamilyQ3Text"].Equals(System.DBNull.Value) ? "" : (String)rdr["FamilyQ3Text"]) + "\",\"" + (rdr["FamilyQ4Text"].Equals(System.DBNull.Value) ? "" : (String)rdr["FamilyQ4Text"])
+                        + "\",\"" + (rdr["FamilyEd1Activity"].Equals(System.DBNull.Value) ? "" : (String)rdr["FamilyEd1Activity"])
+                        + "\",\"" + (rdr["FamilyEd2Activity"].Equals(System.DBNull.Value) ? "" : (String)rdr["FamilyEd2Activity"])
+                        + "\",\"" + (rdr["FamilyEd3Activity"].Equals(System.DBNull.Value) ? "" : (String)rdr["FamilyEd3Activity"])
+                        + "\",\"" + (rdr["FamilyEd4Activity"].Equals(System.DBNull.Value) ? "" : (String)rdr["FamilyEd4Activity"])
+                        + "\",\"" + (rdr["FamilyEd5Activity"].Equals(System.DBNull.Value) ? "" : (String)rdr["FamilyEd5Activity"])
+                        + "\",\"" + frequencyText[(int)rdr["FamilyEd1Frequency"] + 1] + "\",\"" + frequencyText[(int)rdr["FamilyEd2Frequency"] + 1]
+                        + "\",\"" + frequencyText[(int)rdr["FamilyEd3Frequency"] + 1] + "\",\"" + frequencyText[(int)rdr["FamilyEd4Frequency"] + 1] + "\",\"" + frequencyText[(int)rdr["FamilyEd5Frequency"] + 1] 
+                        + "\",\"" + (rdr["FamilyEm1Activity"].Equals(System.DBNull.Value) ? "" : (String)rdr["FamilyEm1Activity"])
+                        + "\",\"" + (rdr["FamilyEm2Activity"].Equals(System.DBNull.Value) ? "" : (String)rdr["FamilyEm2Activity"])
+                        + "\",\"" + (rdr["FamilyEm3Activity"].Equals(System.DBNull.Value) ? "" : (String)rdr["FamilyEm3Activity"])
+                        + "\",\"" + (rdr["FamilyEm4Activity"].Equals(System.DBNull.Value) ? "" : (String)rdr["FamilyEm4Activity"])
+                        + "\",\"" + (rdr["FamilyEm5Activity"].Equals(System.DBNull.Value) ? "" : (String)rdr["FamilyEm5Activity"])
+                        + "\",\"" + frequencyText[(int)rdr["FamilyEm1Frequency"] + 1] + "\",\"" + frequencyText[(int)rdr["FamilyEm2Frequency"] + 1]
+                        + "\",\"" + frequencyText[(int)rdr["FamilyEm3Frequency"] + 1] + "\",\"" + frequencyText[(int)rdr["FamilyEm4Frequency"] + 1] + "\",\"" + frequencyText[(int)rdr["FamilyEm5Frequency"] + 1] 
+                        + "\",\"" + (rdr["ProviderEd1Activity"].Equals(System.DBNull.Value) ? "" : (String)rdr["ProviderEd1Activity"])
+                        + "\",\"" + (rdr["ProviderEd2Activity"].Equals(System.DBNull.Value) ? "" : (String)rdr["ProviderEd2Activity"])
+                        + "\",\"" + (rdr["ProviderEd3Activity"].Equals(System.DBNull.Value) ? "" : (String)rdr["ProviderEd3Activity"])
+                        + "\",\"" + (rdr["ProviderEd4Activity"].Equals(System.DBNull.Value) ? "" : (String)rdr["ProviderEd4Activity"])
+                        + "\",\"" + (rdr["ProviderEd5Activity"].Equals(System.DBNull.Value) ? "" : (String)rdr["ProviderEd5Activity"])
+                        + "\",\"" + frequencyText[(int)rdr["ProviderEd1Frequency"] + 1] + "\",\"" + frequencyText[(int)rdr["ProviderEd2Frequency"] + 1]
+                        + "\",\"" + frequencyText[(int)rdr["ProviderEd3Frequency"] + 1] + "\",\"" + frequencyText[(int)rdr["ProviderEd4Frequency"] + 1] + "\",\"" + frequencyText[(int)rdr["ProviderEd5Frequency"] + 1] 
+                        + "\",\"" + (rdr["ProviderEm1Activity"].Equals(System.DBNull.Value) ? "" : (String)rdr["ProviderEm1Activity"])
+                        + "\",\"" + (rdr["ProviderEm2Activity"].Equals(System.DBNull.Value) ? "" : (String)rdr["ProviderEm2Activity"])
+                        + "\",\"" + (rdr["ProviderEm3Activity"].Equals(System.DBNull.Value) ? "" : (String)rdr["ProviderEm3Activity"])
+                        + "\",\"" + (rdr["ProviderEm4Activity"].Equals(System.DBNull.Value) ? "" : (String)rdr["ProviderEm4Activity"])
+                        + "\",\"" + (rdr["ProviderEm5Activity"].Equals(System.DBNull.Value) ? "" : (String)rdr["ProviderEm5Activity"])
+                        + "\",\"" + frequencyText[(int)rdr["ProviderEm1Frequency"] + 1] + "\",\"" + frequencyText[(int)rdr["ProviderEm2Frequency"] + 1]
+                        + "\",\"" + frequencyText[(int)rdr["ProviderEm3Frequency"] + 1] + "\",\"" + frequencyText[(int)rdr["ProviderEm4Frequency"] + 1] + "\",\"" + frequencyText[(int)rdr["ProviderEm5Frequency"] + 1] 
+                        + "\",\"" + (rdr["FurtherAssessmentText"].Equals(System.DBNull.Value) ? "" : (String)rdr["FurtherAssessmentText"]) + "\"");
 
-                // Score rows follow straight after their assessment row. The file interleaves rows
-                // of different shapes: a child row, then for each assessment one assessment row
-                // and its score rows.
-                writeScoreData(w, (int)rdr["AssessmentID"]);
+                    // Score rows follow straight after their assessment row. The file interleaves rows
+                    // of different shapes: a child row, then for each assessment one assessment row
+                    // and its score rows.
+                    writeScoreData(w, (int)rdr["AssessmentID"]);
+                }
             }
-
-            rdr.Close();
-            dbConn.close();        
+            finally
+            {
+                rdr.Close();
+                dbConn.close();
+            }
         }
 
         private Hashtable[] getObjectiveIDLists(int stageID)
@@ -462,15 +472,20 @@ namespace eSCERTS
 
             SqlCeDataReader rdr = dbConn.executeReader(sql);
 
-            while (rdr.Read())
+            try
             {
-                // A score of -1 is written as "-", and any other score is written as its number.
-                w.WriteLine("\"" + (String)rdr["ObjectiveCodeText"] + "\",\"" + ((int)rdr["Score"] == -1 ? "-" : Convert.ToString((int)rdr["Score"]))
-                    + "\",\"" + (String)rdr["ChoiceSelections"] + "\",\"" + (String)rdr["ChoiceText"] + "\"");
+                while (rdr.Read())
+                {
+                    // A score of -1 is written as "-", and any other score is written as its number.
+                    w.WriteLine("\"" + (String)rdr["ObjectiveCodeText"] + "\",\"" + ((int)rdr["Score"] == -1 ? "-" : Convert.ToString((int)rdr["Score"]))
+                        + "\",\"" + (String)rdr["ChoiceSelections"] + "\",\"" + (String)rdr["ChoiceText"] + "\"");
+                }
             }
-
-            rdr.Close();
-            dbConn.close();
+            finally
+            {
+                rdr.Close();
+                dbConn.close();
+            }
          }
 
 
@@ -511,10 +526,10 @@ namespace eSCERTS
             if (WindowState == FormWindowState.Minimized && currentWindowState != FormWindowState.Minimized)
             {
                 // Saves the state held just before minimising so that restoreWindowState can go
-                // back to it. currentWindowState changes only here and on restore.
+                // back to it. currentWindowState follows every size change below.
                 priorWindowState = currentWindowState;
-                currentWindowState = WindowState;
             }
+            currentWindowState = WindowState;
 
             // Keep the form from being sized below a minimum size.
             if (this.Height < 200)

@@ -37,14 +37,14 @@ namespace eSCERTS
         // Execute a SQL statement that returns a value.
         public Object executeScalar(String sql)
         {
-            SqlCeCommand cmd = new SqlCeCommand(sql, con);
-            return cmd.ExecuteScalar();
+            using (SqlCeCommand cmd = new SqlCeCommand(sql, con))
+                return cmd.ExecuteScalar();
         }
         // Execute a SQL statement that modifies the database.
         public void executeNonQuery(String sql)
         {
-            SqlCeCommand cmd = new SqlCeCommand(sql, con);
-            cmd.ExecuteNonQuery();
+            using (SqlCeCommand cmd = new SqlCeCommand(sql, con))
+                cmd.ExecuteNonQuery();
         }
 
         // Execute a SQL statement that returns a table, with its @name values as parameters.
@@ -57,9 +57,11 @@ namespace eSCERTS
         // Execute a SQL statement that modifies the database, with its @name values as parameters.
         public void executeNonQuery(String sql, params SqlCeParameter[] parameters)
         {
-            SqlCeCommand cmd = new SqlCeCommand(sql, con);
-            cmd.Parameters.AddRange(parameters);
-            cmd.ExecuteNonQuery();
+            using (SqlCeCommand cmd = new SqlCeCommand(sql, con))
+            {
+                cmd.Parameters.AddRange(parameters);
+                cmd.ExecuteNonQuery();
+            }
         }
 
         public static String escapeSingleQuotes(String s)

@@ -147,8 +147,8 @@ namespace eSCERTS
                 // Save currentWindowState before overwriting it, otherwise the state to restore
                 // would be lost.
                 priorWindowState = currentWindowState;
-                currentWindowState = WindowState;
             }
+            currentWindowState = WindowState;
 
             // The minimum is 700 by 400. Setting Width or Height here raises SizeChanged again,
             // and that nested pass finds the size within bounds and stops.
@@ -173,7 +173,8 @@ namespace eSCERTS
         {
             if (e.Node.Text.ToLower().EndsWith(".pdf"))
             {
-                string fileToLoad = rootDir + "\\" + e.Node.Parent.Text + "\\" + e.Node.Text;
+                // The node's path below the root caption is its path below rootDir.
+                string fileToLoad = rootDir + e.Node.FullPath.Substring(formsTreeView.Nodes[0].Text.Length);
                 //load selected pdf into adobe reader
                 acrobatReader.LoadFile(fileToLoad);
             }
@@ -204,11 +205,10 @@ namespace eSCERTS
         {
             // Synchronized makes each accessor lock on this form instance.
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { bc += new ChildClosedHandler(value); }               //implicit locking
-            // Removal finds the wrapper added above because delegates compare equal by target and
-            // method.
+            add { bc += value; }               //implicit locking
+            // The handler itself is added and removed, so removal finds what was added.
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { bc -= new ChildClosedHandler(value); }
+            remove { bc -= value; }
         }
         private ChildClosedHandler bc;
 

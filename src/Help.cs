@@ -105,15 +105,15 @@ namespace eSCERTS
 
         /// <summary>
         /// Recording the state seen before minimising lets restoreWindowState bring it back;
-        /// changes that do not minimise leave both fields alone.
+        /// currentWindowState follows every change of state.
         /// </summary>
         private void Help_SizeChanged(object sender, EventArgs e)
         {
             if (WindowState == FormWindowState.Minimized && currentWindowState != FormWindowState.Minimized)
             {
                 priorWindowState = currentWindowState;
-                currentWindowState = WindowState;
             }
+            currentWindowState = WindowState;
 
             // Clamping comes before the layout below so the box size stays positive. At the
             // 500x300 minimum the box is 468x211.

@@ -86,8 +86,8 @@ namespace eSCERTS
             if (WindowState == FormWindowState.Minimized && currentWindowState != FormWindowState.Minimized)
             {
                 priorWindowState = currentWindowState;
-                currentWindowState = WindowState;
             }
+            currentWindowState = WindowState;
 
             if (Width < initialSize.Width)
                 Width = initialSize.Width;
@@ -173,12 +173,12 @@ namespace eSCERTS
 
         public event ChildClosedHandler ChildClosed                     //this is how the parent knows child closed
         {
-            // Synchronized accessors lock on this form instance. Removal matches the added wrapper
-            // because delegates compare by target and method.
+            // Synchronized accessors lock on this form instance. The handler itself is added and
+            // removed, so removal finds what was added.
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { bd += new ChildClosedHandler(value); }               //implicit locking
+            add { bd += value; }               //implicit locking
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { bd -= new ChildClosedHandler(value); }
+            remove { bd -= value; }
         }
         private ChildClosedHandler bd;
         

@@ -69,9 +69,9 @@ namespace eSCERTS
             this.Height = Convert.ToInt16((intControlHeight * 0.90));
 
             // This centres the window in the working area, overriding the designer's CenterScreen
-            // start position. With the numbers above, Top is 52 and Left is 240.
-            this.Top = (intControlHeight - this.Height) / 2;
-            this.Left = (intControlWidth - this.Width) / 2;
+            // start position. With the numbers above and the area at 0,0, Top is 52 and Left is 240.
+            this.Top = resolution.Top + (intControlHeight - this.Height) / 2;
+            this.Left = resolution.Left + (intControlWidth - this.Width) / 2;
 
             // Only the home page is shown at start; the others stay hidden until asked for.
             homePage.Show();

@@ -25,7 +25,7 @@ namespace eSCERTS
 
         public bool showHeaders
         {
-            set { _showHeaders = value; toggleHeaders(); }
+            set { if (_showHeaders != value) { _showHeaders = value; toggleHeaders(); } }
             get { return _showHeaders; }
         }
         public bool showGoal
@@ -37,8 +37,11 @@ namespace eSCERTS
                 {
                     throw new ArgumentOutOfRangeException("showGoal", "Can't set showGoal to false when showHeaders is true");
                 }
-                _showGoal = value; 
-                toggleGoal(); 
+                if (_showGoal != value)
+                {
+                    _showGoal = value;
+                    toggleGoal();
+                }
             }
             get { return _showGoal; }
         }
@@ -99,7 +102,7 @@ namespace eSCERTS
             obs2DateLabel.Visible = showHeaders;
             obs3DateLabel.Visible = showHeaders;
             obs4DateLabel.Visible = showHeaders;
-            if (showHeaders && spacerLabel.Top == 0)
+            if (showHeaders)
             {
                 // Every child, including choice items already added, moves by one date-label
                 // height.
@@ -109,7 +112,7 @@ namespace eSCERTS
                 }
                 this.Height += obs1DateLabel.Height;
             }
-            else if (!showHeaders && spacerLabel.Top != 0)
+            else
             {
                 foreach (Control c in this.Controls)
                 {
@@ -123,7 +126,7 @@ namespace eSCERTS
         {
             spacerLabel.Visible = showGoal;
             goalTextLabel.Visible = showGoal;
-            if (showGoal && obs1ScoreLabel.Top == 0)
+            if (showGoal)
             {
                 foreach (Control c in this.Controls)
                 {
@@ -131,7 +134,7 @@ namespace eSCERTS
                 }
                 this.Height += obs1ScoreLabel.Height;
             }
-            else if (!showGoal && obs1ScoreLabel.Top != 0)
+            else
             {
                 foreach (Control c in this.Controls)
                 {

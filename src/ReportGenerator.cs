@@ -113,41 +113,34 @@ namespace eSCERTS
         private static void SetChart(ref XmlDocument doc, ref XmlNode parent, String name, int val1, int val2, int val3, int val4)
         {
             int maxRaw = Math.Max(Math.Max(Math.Max(val1, val2), val3), val4);
-            // Each ratio is maximum over value, not value over maximum: with values 2, 4, 8, 8 the
-            // widths come out 4%, 2%, 1%, 1%, and the largest value always gets 1%. Integer
-            // division truncates, and any value of zero throws DivideByZeroException.
-            int per1 = maxRaw * 100 / (val1 * 100);
-            int per2 = maxRaw * 100 / (val2 * 100);
-            int per3 = maxRaw * 100 / (val3 * 100);
-            int per4 = maxRaw * 100 / (val4 * 100);
+            // Each width is the value's share of the largest: with values 2, 4, 8, 8 the widths
+            // come out 25%, 50%, 100%, 100%. When every value is zero, every width is 0%.
+            int per1 = val1 * 100 / Math.Max(maxRaw, 1);
+            int per2 = val2 * 100 / Math.Max(maxRaw, 1);
+            int per3 = val3 * 100 / Math.Max(maxRaw, 1);
+            int per4 = val4 * 100 / Math.Max(maxRaw, 1);
 
             XmlElement chart1 = doc.CreateElement("div");
             XmlElement chartBar1 = doc.CreateElement("div");
-            // The width goes into an HTML width attribute rather than the style attribute, and the
-            // style attribute is set to the colour alone.
-            chartBar1.SetAttribute("width", (per1).ToString() + "%");
-            chartBar1.SetAttribute("style", "background-color: red");
+            chartBar1.SetAttribute("style", "background-color: red; width: " + (per1).ToString() + "%");
             chart1.AppendChild(chartBar1);
             parent.AppendChild(chart1);
 
             XmlElement chart2 = doc.CreateElement("div");
             XmlElement chartBar2 = doc.CreateElement("div");
-            chartBar2.SetAttribute("width", (per2).ToString() + "%");
-            chartBar2.SetAttribute("style", "background-color: blue");
+            chartBar2.SetAttribute("style", "background-color: blue; width: " + (per2).ToString() + "%");
             chart2.AppendChild(chartBar2);
             parent.AppendChild(chart2);
 
             XmlElement chart3 = doc.CreateElement("div");
             XmlElement chartBar3 = doc.CreateElement("div");
-            chartBar3.SetAttribute("width", (per3).ToString() + "%");
-            chartBar3.SetAttribute("style", "background-color: green");
+            chartBar3.SetAttribute("style", "background-color: green; width: " + (per3).ToString() + "%");
             chart3.AppendChild(chartBar3);
             parent.AppendChild(chart3);
 
             XmlElement chart4 = doc.CreateElement("div");
             XmlElement chartBar4 = doc.CreateElement("div");
-            chartBar4.SetAttribute("width", (per4).ToString() + "%");
-            chartBar4.SetAttribute("style", "background-color: purple");
+            chartBar4.SetAttribute("style", "background-color: purple; width: " + (per4).ToString() + "%");
             chart4.AppendChild(chartBar4);
             parent.AppendChild(chart4);
         }

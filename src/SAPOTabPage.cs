@@ -99,6 +99,8 @@ namespace eSCERTS
                 }
             }
 
+            dr.Close();
+
             // pull all objectives for this stage, associated with this component
             sql = "SELECT o.*, g.Code, g.Description FROM Goals AS g INNER JOIN Objectives AS o ON g.GoalID = o.GoalID  WHERE g.ComponentID = " + componentID + " AND o.StageID = " + stageID;
             dr = db.executeReader(sql);

@@ -23,7 +23,7 @@ namespace System.Data.SqlServerCe
         public SqlCeDataReader ExecuteReader()
         {
             bind();
-            return new SqlCeDataReader(command.ExecuteReader());
+            return new SqlCeDataReader(command.ExecuteReader(), command);
         }
 
         public object ExecuteScalar()

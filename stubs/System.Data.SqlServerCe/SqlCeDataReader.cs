@@ -7,10 +7,14 @@ namespace System.Data.SqlServerCe
     public class SqlCeDataReader : IDisposable
     {
         private readonly SqliteDataReader reader;
+        private readonly SqliteCommand command;
 
-        internal SqlCeDataReader(SqliteDataReader reader)
+        /// <summary>Closing the reader also frees its command's statement, which SQLite otherwise
+        /// keeps, with the database file open, after the connection is closed.</summary>
+        internal SqlCeDataReader(SqliteDataReader reader, SqliteCommand command)
         {
             this.reader = reader;
+            this.command = command;
         }
 
         public bool Read()
@@ -26,11 +30,13 @@ namespace System.Data.SqlServerCe
         public void Close()
         {
             reader.Close();
+            command.Dispose();
         }
 
         public void Dispose()
         {
             reader.Dispose();
+            command.Dispose();
         }
     }
 }

@@ -25,6 +25,18 @@ namespace eSCERTS.Tests
             return Drive.Value("SELECT " + column + " AS v FROM Assessments WHERE AssessmentID = @a", new SqlCeParameter("@a", assessmentID));
         }
 
+        /// <summary>Saves while the database refuses every change to Assessments: the error shows, and
+        /// the panel keeps its edits unsaved, with no "Save complete.".</summary>
+        static void SaveFails(MainForm main, MessageBoxWatcher boxes, Action save, Func<bool> dirty)
+        {
+            Drive.Insert("CREATE TRIGGER refuse BEFORE UPDATE ON Assessments BEGIN SELECT RAISE(ABORT, 'database is locked'); END");
+            save();
+            Drive.Insert("DROP TRIGGER refuse");
+            Assert.StartsWith("Error: An error occurred while saving", boxes.Messages.Last());
+            Assert.True(dirty());
+            Assert.Equal("", Drive.Get<ToolStripStatusLabel>(main, "actionStatusLabel").Text);
+        }
+
         /// <summary>Closes the child's window, opens the child again and selects the node.</summary>
         static ChildDetails Reopen(MainForm main, ChildDetails details, int child, string tag)
         {
@@ -88,6 +100,17 @@ namespace eSCERTS.Tests
                 Assert.Equal(new[] { "-", "0", "1" }, new[] { 1, 2, 3 }.Select(i => Drive.Get<Label>(line, "obs" + i + "ScoreLabel").Text));
                 Assert.Equal(new[] { "", "3/23", "9/23" }, new[] { 1, 2, 3 }.Select(i => Drive.Get<Label>(line, "obs" + i + "DateLabel").Text));
                 Assert.Equal(0, Drive.Get<ComboBox>(line, "obs4ScoreComboBox").SelectedIndex);
+
+                // Hiding the headers and the goal twice, then showing them again, puts the line back.
+                line = Drive.Get<TabControl>(details.assessmentScoresPanel, "tabControl").TabPages[0].Controls.OfType<ObservationDetailLine>().First(l => l.showHeaders);
+                int[] tops = line.Controls.Cast<Control>().Select(c => c.Top).ToArray();
+                line.showHeaders = false;
+                line.showHeaders = false;
+                line.showGoal = false;
+                line.showGoal = false;
+                line.showGoal = true;
+                line.showHeaders = true;
+                Assert.Equal(tops, line.Controls.Cast<Control>().Select(c => c.Top));
                 Assert.Empty(boxes.Messages);
             }
         }
@@ -123,6 +146,8 @@ namespace eSCERTS.Tests
                     objective(2, slot).SelectedIndex = slot == 3 ? 0 : slot;
                     note(2, slot).Text = "partner " + slot;
                 }
+                SaveFails(main, boxes, () => panel.saveButton_Click(null, EventArgs.Empty), () => panel.dirty);
+                Assert.Equal("child 8", note(1, 8).Text);
                 panel.saveButton_Click(null, EventArgs.Empty);
                 int[] partnerSlots = { 1, 2, 4, 5, 6, 7, 8 };
                 for (int j = 1; j <= 8; j++)
@@ -138,7 +163,13 @@ namespace eSCERTS.Tests
                 Assert.Equal(16, objective(1, 8).SelectedIndex);
                 Assert.Equal("partner 4", note(2, 3).Text);
                 Assert.Equal(new[] { 8, 0 }, new[] { objective(2, 7).SelectedIndex, objective(2, 8).SelectedIndex });
-                Assert.Single(boxes.Messages);
+                Assert.Equal(2, boxes.Messages.Count);
+
+                // Each load closes what it opened.
+                int open = Drive.OpenFiles();
+                for (int i = 0; i < 5; i++)
+                    panel.loadAssessment();
+                Assert.True(Drive.OpenFiles() < open + 5);
             }
         }
 
@@ -156,6 +187,8 @@ namespace eSCERTS.Tests
                 Drive.Select(details, "family." + a + ".");
                 for (int q = 1; q <= 4; q++)
                     Drive.Get<TextBox>(details.assessmentFamilyPanel, "familyQ" + q + "TextBox").Text = " Answer " + q + " ";
+                SaveFails(main, boxes, () => details.assessmentFamilyPanel.saveButton_Click(null, EventArgs.Empty), () => details.assessmentFamilyPanel.dirty);
+                Assert.Equal(" Answer 4 ", Drive.Get<TextBox>(details.assessmentFamilyPanel, "familyQ4TextBox").Text);
                 details.assessmentFamilyPanel.saveButton_Click(null, EventArgs.Empty);
 
                 details = Reopen(main, details, child, "family." + a + ".");
@@ -164,7 +197,7 @@ namespace eSCERTS.Tests
                     Assert.Equal("Answer " + q, Column(a, "FamilyQ" + q + "Text"));
                     Assert.Equal("Answer " + q, Drive.Get<TextBox>(details.assessmentFamilyPanel, "familyQ" + q + "TextBox").Text);
                 }
-                Assert.Empty(boxes.Messages);
+                Assert.Single(boxes.Messages);
             }
         }
 
@@ -181,12 +214,14 @@ namespace eSCERTS.Tests
                 ChildDetails details = Drive.Open(main, child);
                 Drive.Select(details, "planning." + a + ".");
                 Drive.Get<TextBox>(details.assessmentPlanningPanel, "furtherAssessmentTextBox").Text = "Observe at the child's home";
+                SaveFails(main, boxes, () => details.assessmentPlanningPanel.saveButton_Click(null, EventArgs.Empty), () => details.assessmentPlanningPanel.dirty);
+                Assert.Equal("Observe at the child's home", Drive.Get<TextBox>(details.assessmentPlanningPanel, "furtherAssessmentTextBox").Text);
                 details.assessmentPlanningPanel.saveButton_Click(null, EventArgs.Empty);
 
                 details = Reopen(main, details, child, "planning." + a + ".");
                 Assert.Equal("Observe at the child's home", Column(a, "FurtherAssessmentText"));
                 Assert.Equal("Observe at the child's home", Drive.Get<TextBox>(details.assessmentPlanningPanel, "furtherAssessmentTextBox").Text);
-                Assert.Empty(boxes.Messages);
+                Assert.Single(boxes.Messages);
             }
         }
 
@@ -210,6 +245,8 @@ namespace eSCERTS.Tests
                 Drive.Get<ComboBox>(panel, "fEdHowOften3ComboBox").SelectedIndex = 0;
                 Drive.Get<TextBox>(panel, "pEmActivity5TextBox").Text = "Calm corner";
                 Drive.Get<ComboBox>(panel, "pEmHowOften5ComboBox").SelectedIndex = 8;
+                SaveFails(main, boxes, () => panel.saveButton_Click(null, EventArgs.Empty), () => panel.dirty);
+                Assert.Equal("Calm corner", Drive.Get<TextBox>(panel, "pEmActivity5TextBox").Text);
                 panel.saveButton_Click(null, EventArgs.Empty);
 
                 Assert.Equal(new object[] { "Shared book reading", 1, "Picture schedule at home", 0, "", -1, "Calm corner", 8 },
@@ -221,7 +258,7 @@ namespace eSCERTS.Tests
                 Assert.Equal(0, Drive.Get<ComboBox>(panel, "fEdHowOften2ComboBox").SelectedIndex);
                 Assert.Equal("Calm corner", Drive.Get<TextBox>(panel, "pEmActivity1TextBox").Text);
                 Assert.Equal(8, Drive.Get<ComboBox>(panel, "pEmHowOften1ComboBox").SelectedIndex);
-                Assert.Empty(boxes.Messages);
+                Assert.Single(boxes.Messages);
             }
         }
     }

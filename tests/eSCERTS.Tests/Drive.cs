@@ -105,6 +105,12 @@ namespace eSCERTS.Tests
             return null;
         }
 
+        /// <summary>How many files this process holds open.</summary>
+        public static int OpenFiles()
+        {
+            return System.IO.Directory.GetFileSystemEntries("/proc/self/fd").Length;
+        }
+
         /// <summary>The first row's column v, e.g. "SELECT Score AS v FROM Scores WHERE ...".</summary>
         public static object Value(string sql, params SqlCeParameter[] values)
         {

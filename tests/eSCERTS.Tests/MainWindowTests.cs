@@ -57,6 +57,15 @@ namespace eSCERTS.Tests
                     Tuple.Create("referenceButton", "reference"), Tuple.Create("homeButton", "homePage"), Tuple.Create("aboutToolStripMenuItem1", "about") })
                 {
                     Form open = Drive.Get<Form>(main, pick.Item2);
+                    open.Activate();   // as a click on its maximise button does
+                    open.WindowState = FormWindowState.Maximized;
+                    Application.DoEvents();
+                    open.WindowState = FormWindowState.Minimized;
+                    Application.DoEvents();
+                    Drive.Click(Drive.Get<ToolStripItem>(main, pick.Item1));
+                    Assert.True(FormWindowState.Maximized == open.WindowState, pick.Item2);
+
+                    open.WindowState = FormWindowState.Normal;
                     open.WindowState = FormWindowState.Minimized;
                     Application.DoEvents();
                     Drive.Click(Drive.Get<ToolStripItem>(main, pick.Item1));
@@ -93,6 +102,32 @@ namespace eSCERTS.Tests
                     Assert.Equal(lib.Item4, viewer.Text);
                     Assert.True(File.Exists(viewer.LoadedFile));
                 }
+
+                // A PDF in the library's own folder, and one two folders down, load from where they lie.
+                string forms = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Forms");
+                string older = Path.Combine(forms, "Assessment Forms", "Older");
+                Directory.CreateDirectory(older);
+                File.Copy(Path.Combine(forms, "Assessment Forms", "Blank Form.pdf"), Path.Combine(forms, "Root Form.pdf"), true);
+                File.Copy(Path.Combine(forms, "Assessment Forms", "Blank Form.pdf"), Path.Combine(older, "Deep Form.pdf"), true);
+                try
+                {
+                    using (DocumentLibrary library = new DocumentLibrary(DocumentLibrary.LibraryType.forms))
+                    {
+                        TreeView tree = Drive.Get<TreeView>(library, "formsTreeView");
+                        TreeNode[] all = tree.Nodes[0].Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>().SelectMany(m => m.Nodes.Cast<TreeNode>())).ToArray();
+                        foreach (TreeNode pdf in new[] { tree.Nodes[0].LastNode, Assert.Single(all) })
+                        {
+                            Drive.Call(library, "formsTreeView_NodeMouseClick", tree, new TreeNodeMouseClickEventArgs(pdf, MouseButtons.Left, 1, 0, 0));
+                            AxAcroPDFLib.AxAcroPDF viewer = Drive.Get<AxAcroPDFLib.AxAcroPDF>(library, "acrobatReader");
+                            Assert.Equal(pdf.Text, viewer.Text);
+                        }
+                    }
+                }
+                finally
+                {
+                    File.Delete(Path.Combine(forms, "Root Form.pdf"));
+                    Directory.Delete(older, true);
+                }
             }
         }
 
@@ -106,11 +141,12 @@ namespace eSCERTS.Tests
                 Help help = Drive.Get<Help>(main, "help");
                 Assert.True(help.Visible);
                 Assert.StartsWith("eSCERTS Help", Drive.Get<RichTextBox>(help, "helpRichTextBox").Text);
+                help.WindowState = FormWindowState.Maximized;
                 help.WindowState = FormWindowState.Minimized;
                 Application.DoEvents();
                 Drive.Click(Drive.Get<ToolStripItem>(main, "helpTopicsToolStripMenuItem"));
                 Assert.Same(help, Drive.Get<Help>(main, "help"));
-                Assert.Equal(FormWindowState.Normal, help.WindowState);
+                Assert.Equal(FormWindowState.Maximized, help.WindowState);
                 Assert.Single(main.MdiChildren, f => f is Help && f.Visible);
 
                 RichTextBox focused = Drive.Get<RichTextBox>(help, "helpRichTextBox");
