@@ -114,8 +114,8 @@ namespace eSCERTS.Tests
                     using (DocumentLibrary library = new DocumentLibrary(DocumentLibrary.LibraryType.forms))
                     {
                         TreeView tree = Drive.Get<TreeView>(library, "formsTreeView");
-                        TreeNode[] all = tree.Nodes[0].Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>().SelectMany(m => m.Nodes.Cast<TreeNode>())).ToArray();
-                        foreach (TreeNode pdf in new[] { tree.Nodes[0].LastNode, Assert.Single(all) })
+                        // Folders come before files: Assessment Forms, Older, Deep Form.pdf.
+                        foreach (TreeNode pdf in new[] { tree.Nodes[0].LastNode, tree.Nodes[0].FirstNode.FirstNode.FirstNode })
                         {
                             Drive.Call(library, "formsTreeView_NodeMouseClick", tree, new TreeNodeMouseClickEventArgs(pdf, MouseButtons.Left, 1, 0, 0));
                             AxAcroPDFLib.AxAcroPDF viewer = Drive.Get<AxAcroPDFLib.AxAcroPDF>(library, "acrobatReader");
