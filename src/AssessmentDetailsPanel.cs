@@ -265,25 +265,25 @@ namespace eSCERTS
         private void adjustSizes()
         {
             // The amount to grow, so repeated events at the same size change nothing.
-            int newWidth = this.Width - assessmentDetailsGroupBox.Width - 25;
+            int widthGrowth = this.Width - assessmentDetailsGroupBox.Width - 25;
 
-            dateOfBirthLabel.Left += newWidth;
-            dateOfBirthValueLabel.Left += newWidth;
+            dateOfBirthLabel.Left += widthGrowth;
+            dateOfBirthValueLabel.Left += widthGrowth;
 
-            assessmentDetailsGroupBox.Width += newWidth;
-            assessmentNameTextBox.Width += newWidth;
-            backgroundTextBox.Width += newWidth;
-            teamTextBox.Width += newWidth;
-            groupSizeGroupBox.Width += newWidth;
-            partnerGroupBox.Width += newWidth;
-            contextGroupBox.Width += newWidth;
-            activityVariablesGroupBox.Width += newWidth;
-            transition1TextBox.Width += newWidth;
-            transition2TextBox.Width += newWidth;
-            transition3TextBox.Width += newWidth;
+            assessmentDetailsGroupBox.Width += widthGrowth;
+            assessmentNameTextBox.Width += widthGrowth;
+            backgroundTextBox.Width += widthGrowth;
+            teamTextBox.Width += widthGrowth;
+            groupSizeGroupBox.Width += widthGrowth;
+            partnerGroupBox.Width += widthGrowth;
+            contextGroupBox.Width += widthGrowth;
+            activityVariablesGroupBox.Width += widthGrowth;
+            transition1TextBox.Width += widthGrowth;
+            transition2TextBox.Width += widthGrowth;
+            transition3TextBox.Width += widthGrowth;
 
             // Moves by half the growth so the button stays centred under the group box.
-            saveButton.Left += newWidth / 2;
+            saveButton.Left += widthGrowth / 2;
         }
     }
 }

@@ -82,8 +82,7 @@ namespace eSCERTS
 
         private void resizeLabels()
         {
-            // Long questions wrap within the group box, at most two lines high. For example,
-            // familyQ2Label (429 px wide) is capped at 355 - 12 = 343 px and 13 * 2 = 26 px high.
+            // Long questions wrap within the group box, at most two lines high.
             familyQ2Label.MaximumSize = new System.Drawing.Size(familyPerceptionGroupBox.Size.Width - 12,familyQ2Label.Size.Height * 2);
             familyQ3Label.MaximumSize = new System.Drawing.Size(familyPerceptionGroupBox.Size.Width - 12, familyQ3Label.Size.Height * 2);
 
@@ -121,7 +120,7 @@ namespace eSCERTS
             _dirty = false;
         }
 
-        private void panelDirty(object senter,EventArgs e)
+        private void panelDirty(object sender,EventArgs e)
         {
             _dirty = true;
             // Clears any earlier "Save complete." while unsaved edits exist.
@@ -130,16 +129,14 @@ namespace eSCERTS
 
         public void saveButton_Click(object sender, EventArgs e)
         {
-            DBConnection conn2;
-            string sql;
+            DBConnection conn;
 
             Cursor = Cursors.WaitCursor;
-            conn2 = new DBConnection();
+            conn = new DBConnection();
             try
             {
-                conn2.open();
-                sql = getUpdateSQL();
-                conn2.executeNonQuery(sql);
+                conn.open();
+                conn.executeNonQuery(getUpdateSQL());
                 this.familyQ1TextBox.Focus();
                 mdiParent.setStatusMessage("Save complete.");
                 // Reloads so the boxes show exactly what the database now holds, including trimmed
@@ -155,7 +152,7 @@ namespace eSCERTS
             }
             finally
             {
-                conn2.close();
+                conn.close();
                 Cursor = Cursors.Default;
 
 
@@ -187,22 +184,21 @@ namespace eSCERTS
 
         private void adjustSizes()
         {
-            // This is the amount to grow, not a width. With a parent 500 wide: 500 - 355 - 25 =
-            // 120, so the group box becomes 475. The next call gives 500 - 475 - 25 = 0, so
-            // repeated events change nothing. A negative value shrinks the layout.
-            int newWidth = this.Width - familyPerceptionGroupBox.Width - 25;
+            // The amount to grow, so repeated events at the same size change nothing. A negative
+            // value shrinks the layout.
+            int widthGrowth = this.Width - familyPerceptionGroupBox.Width - 25;
             
-            dateOfBirthLabel.Left += newWidth;
-            dateOfBirthValueLabel.Left += newWidth;
+            dateOfBirthLabel.Left += widthGrowth;
+            dateOfBirthValueLabel.Left += widthGrowth;
             
-            familyPerceptionGroupBox.Width += newWidth;
-            familyQ1TextBox.Width += newWidth;
-            familyQ2TextBox.Width += newWidth;
-            familyQ3TextBox.Width += newWidth;
-            familyQ4TextBox.Width += newWidth;
+            familyPerceptionGroupBox.Width += widthGrowth;
+            familyQ1TextBox.Width += widthGrowth;
+            familyQ2TextBox.Width += widthGrowth;
+            familyQ3TextBox.Width += widthGrowth;
+            familyQ4TextBox.Width += widthGrowth;
             
             // Moves by half the growth so the button stays centred under the group box.
-            saveButton.Left += newWidth / 2;
+            saveButton.Left += widthGrowth / 2;
         }
 
         

@@ -114,10 +114,10 @@ namespace eSCERTS
             // placeholder, index 0.
             for (int i = 1; i < 9; ++i)
             {
-                int v = i - 1;
+                int slot = i - 1;
                 ComboBox cb = (ComboBox)column1TabPage.Controls["column1Item" + i + "ObjectiveComboBox"];
                 TextBox tb = (TextBox)column1TabPage.Controls["column1Item" + i + "TextBox"];
-                int itemID = System.Convert.ToInt16(childObjectives[v, 0]);
+                int itemID = System.Convert.ToInt16(childObjectives[slot, 0]);
                 int index = 0;
                 foreach (int key in childObjectiveIDs.Keys)
                 {
@@ -128,10 +128,10 @@ namespace eSCERTS
                     }
                 }
                 cb.SelectedIndex = index;
-                tb.Text = childObjectives[v, 1];
+                tb.Text = childObjectives[slot, 1];
                 cb = (ComboBox)column2TabPage.Controls["column2Item" + i + "ObjectiveComboBox"];
                 tb = (TextBox)column2TabPage.Controls["column2Item" + i + "TextBox"];
-                itemID = System.Convert.ToInt16(partnerObjectives[v, 0]);
+                itemID = System.Convert.ToInt16(partnerObjectives[slot, 0]);
                 index = 0;
                 foreach (int key in partnerObjectiveIDs.Keys)
                 {
@@ -142,7 +142,7 @@ namespace eSCERTS
                     }
                 }
                 cb.SelectedIndex = index;
-                tb.Text = partnerObjectives[v, 1];
+                tb.Text = partnerObjectives[slot, 1];
             }
             // Setting SelectedIndex and Text above fires panelDirty, so the flag is cleared only
             // after all slots are filled.
@@ -179,7 +179,7 @@ namespace eSCERTS
         /// <summary>
         /// Any edit to a combo or note marks the panel unsaved and clears the status line.
         /// </summary>
-        private void panelDirty(object senter, EventArgs e)
+        private void panelDirty(object sender, EventArgs e)
         {
             _dirty = true;
             mdiParent.setStatusMessage("");
@@ -195,25 +195,25 @@ namespace eSCERTS
             // Duplicates are checked by combo index, and separately for each tab, so the child and
             // partner lists may share an index. Slots left on the placeholder are skipped and may
             // repeat.
-            List<int> cObjIDs = new List<int>();
-            List<int> pObjIDs = new List<int>();
+            List<int> childIndexes = new List<int>();
+            List<int> partnerIndexes = new List<int>();
             for (int i = 1; i < 9; ++i)
             {
                 ComboBox cb = (ComboBox)column1TabPage.Controls["column1Item" + i + "ObjectiveComboBox"];
                 if (cb.SelectedIndex > 0)
                 {
-                    if (cObjIDs.Contains(cb.SelectedIndex))
+                    if (childIndexes.Contains(cb.SelectedIndex))
                         fail = true;
                     else
-                        cObjIDs.Add(cb.SelectedIndex);
+                        childIndexes.Add(cb.SelectedIndex);
                 }
                 cb = (ComboBox)column2TabPage.Controls["column2Item" + i + "ObjectiveComboBox"];
                 if (cb.SelectedIndex > 0)
                 {
-                    if (pObjIDs.Contains(cb.SelectedIndex))
+                    if (partnerIndexes.Contains(cb.SelectedIndex))
                         fail = true;
                     else
-                        pObjIDs.Add(cb.SelectedIndex);
+                        partnerIndexes.Add(cb.SelectedIndex);
                 }
             }
             if (fail)
@@ -305,7 +305,6 @@ namespace eSCERTS
 
         private void adjustSizes()
         {
-            // At the designer size there is no change: 577 - 551 - 26 = 0 and 538 - 471 - 67 = 0.
             // Each call moves the controls by the difference, so repeated calls with the same size
             // leave them in place.
             int widthDiff = Width - tabControl.Width - 26;

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlServerCe;
-using eSCERTS;
 
 namespace eSCERTS
 {
@@ -127,9 +126,9 @@ namespace eSCERTS
         /// <summary>
         /// Called when the panel gets marked as dirty
         /// </summary>
-        /// <param name="senter"></param>
+        /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void panelDirty(Object senter, EventArgs e)
+        private void panelDirty(Object sender, EventArgs e)
         {
             _dirty = true;
             // Clears the status message so an earlier "Save complete." no longer shows once the
@@ -209,26 +208,23 @@ namespace eSCERTS
         private void adjustSizes()
         {
             // Sizes are grown by the gap between the panel and the group box, less fixed margins.
-            // The designer layout gives 363-333-25 = 5 and 407-341-66 = 0; widening the panel to
-            // 463 gives 463-333-25 = 105.
-            int panelDiff = this.Width - furtherAssessmentGroupBox.Width - 25;
+            int widthDiff = this.Width - furtherAssessmentGroupBox.Width - 25;
             // The 66 pixels leave room for the name row above and the Save button below the group
             // box.
-            int tabDiff = this.Height - furtherAssessmentGroupBox.Height - 66;
+            int heightDiff = this.Height - furtherAssessmentGroupBox.Height - 66;
 
-            dateOfBirthLabel.Left += panelDiff;
-            dateOfBirthValueLabel.Left += panelDiff;
+            dateOfBirthLabel.Left += widthDiff;
+            dateOfBirthValueLabel.Left += widthDiff;
 
-            furtherAssessmentGroupBox.Width += panelDiff;
-            furtherAssessmentGroupBox.Height += tabDiff;
-            furtherAssessmentTextBox.Width += panelDiff;
-            furtherAssessmentTextBox.Height += tabDiff;
+            furtherAssessmentGroupBox.Width += widthDiff;
+            furtherAssessmentGroupBox.Height += heightDiff;
+            furtherAssessmentTextBox.Width += widthDiff;
+            furtherAssessmentTextBox.Height += heightDiff;
            
             
-            // Moving by half the width change keeps the button centred under the group box (box
-            // centre 15+333/2 = 181.5, button centre 144+75/2 = 181.5).
-            saveButton.Left += (panelDiff/2);
-            saveButton.Top += tabDiff;
+            // Moving by half the width change keeps the button centred under the group box.
+            saveButton.Left += (widthDiff/2);
+            saveButton.Top += heightDiff;
             
         }
     }

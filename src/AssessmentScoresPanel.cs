@@ -195,11 +195,9 @@ namespace eSCERTS {
             // re-entering this method.
             if (this.Height < 300) this.Height = 300;
             if (this.Width < 600) this.Width = 600;
-            // Keeps the tab control 30 px narrower than the panel. For example, at the default 652
-            // width and a 629 tab width, delta is -7, so the tabs become 622 wide.
+            // Keeps the tab control 30 px narrower than the panel.
             deltaWidth = this.ClientSize.Width - tabControl.Width - 30;
-            // Leaves room for the header label row plus 50 px for the save button. At the default
-            // size, 472 - 405 - 13 - 50 gives 4.
+            // Leaves room for the header label row plus 50 px for the save button.
             deltaHeight = this.ClientRectangle.Height - tabControl.Height - dateOfBirthLabel.Height - 50;
             tabControl.Width += deltaWidth;
             tabControl.Height += deltaHeight;
@@ -236,8 +234,7 @@ namespace eSCERTS {
             DBConnection dbConn = new DBConnection();
             dbConn.open();
             // One tab per Components row, in the order the reader returns them.
-            string sqlCmd = "SELECT * FROM Components";
-            SqlCeDataReader compDbReader = dbConn.executeReader(sqlCmd);
+            SqlCeDataReader compDbReader = dbConn.executeReader("SELECT * FROM Components");
             while (compDbReader.Read()) {
                 SAPOTabPage tabPage = new SAPOTabPage((string)compDbReader["ComponentName"], childID, assessmentID, assessmentDate, mdiParent);
                 // ComponentID must be a non-null int and ComponentCode a non-null string. A DBNull

@@ -25,10 +25,10 @@ namespace eSCERTS
             this.itemKey = 0;
             this.itemValue = "";
         }
-        public KeyedItem(int k, string v)
+        public KeyedItem(int key, string value)
         {
-            this.itemKey = k;
-            this.itemValue = v;
+            this.itemKey = key;
+            this.itemValue = value;
         }
         //to display value of key pair in combo box
         public override string ToString()

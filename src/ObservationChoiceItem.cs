@@ -128,8 +128,7 @@ namespace eSCERTS
             {
                 textBoxWidth = optionTextBox.Width;
             }
-            // The text box sits right after the checkbox. With the checkbox at 3 and 41 wide, it
-            // starts at 44, and the item is 144 wide with text entry or 44 without.
+            // The text box sits right after the checkbox.
             optionTextBox.Left = optionCheckBox.Left + optionCheckBox.Width;
             this.Width = optionTextBox.Left + textBoxWidth;
         }

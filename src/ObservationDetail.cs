@@ -178,24 +178,23 @@ namespace eSCERTS
             critFormatted = critFormatted.Replace("<br/>", "\r\n");
             // Splitting on single spaces keeps line breaks from <br/> inside the words, so a
             // wrapped line can also contain its own breaks and the length check ignores them.
-            string[] parsedStr = critFormatted.ToString().Split(' ');
-            StringBuilder tmpStr = new StringBuilder("");
+            string[] words = critFormatted.ToString().Split(' ');
+            StringBuilder line = new StringBuilder("");
             critFormatted = new StringBuilder("");
-            foreach (string s in parsedStr)
+            foreach (string s in words)
             {
                 // A line is closed only once it already exceeds 100 characters, so each line runs
-                // past 100 by up to one word. For example, at 98 characters a 10-letter word is
-                // still appended, giving 109 before the break.
-                if (tmpStr.Length > 100)
+                // past 100 by up to one word.
+                if (line.Length > 100)
                 {
-                    critFormatted.Append(tmpStr + "\r\n");
-                    tmpStr = new StringBuilder("");
+                    critFormatted.Append(line + "\r\n");
+                    line = new StringBuilder("");
                 }
-                tmpStr.Append(s + " ");
+                line.Append(s + " ");
             }
             // The last partial line is appended without a trailing break, but every word keeps its
             // trailing space, so the result always ends with a space.
-            critFormatted.Append(tmpStr);
+            critFormatted.Append(line);
             return critFormatted.ToString();
         }
     }

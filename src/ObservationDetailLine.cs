@@ -73,17 +73,17 @@ namespace eSCERTS
                 // text-entry flag in column 2. Every flagged choice receives the same choiceText.
                 for (int i = 0; i < _detail.choices.GetLength(0); i++)
                 {
-                    Boolean iChecked = false;
-                    string iText = "";
+                    Boolean isChecked = false;
+                    string enteredText = "";
                     if (selectedChoices.Contains(_detail.choices[i, 0]))
                     {
-                        iChecked = true;
+                        isChecked = true;
                     }
                     if ("Y".Equals(_detail.choices[i,2]))
                     {
-                        iText = detail.choiceText;
+                        enteredText = detail.choiceText;
                     }
-                    addChoice(_detail.choices[i, 0], _detail.choices[i, 1], _detail.choices[i, 2], iChecked, iText);
+                    addChoice(_detail.choices[i, 0], _detail.choices[i, 1], _detail.choices[i, 2], isChecked, enteredText);
                 }
                 // Must stay last: loading a detail raises the score change event, and this reset
                 // keeps a freshly loaded line from counting as an unsaved edit.
@@ -160,8 +160,8 @@ namespace eSCERTS
             }
             item.choiceChecked = choiceChecked;
             this.Controls.Add(item);
-            // Wrap when the next item would reach or pass the right edge. With Width 620, x 500
-            // and an item 150 wide, 650 >= 620 starts a new row at the objective's left edge.
+            // Wrap when the next item would reach or pass the right edge; a new row starts at the
+            // objective's left edge.
             if (choiceLocX + item.Width >= this.Width)
             {
                 choiceLocRows++;
@@ -185,8 +185,7 @@ namespace eSCERTS
 
         private void ObservationDetailLine_SizeChanged(object sender, EventArgs e)
         {
-            // Stretches the goal label so spacer plus goal fill the width. At width 700, 700 - 169
-            // - 455 = 76, so the goal label becomes 531.
+            // Stretches the goal label so spacer plus goal fill the width.
             int widthDelta = this.Width - spacerLabel.Width - goalTextLabel.Width;
             goalTextLabel.Width += widthDelta;
         }
