@@ -1218,9 +1218,9 @@ namespace eSCERTS
         /// <summary>
         /// Indicates data on this form has been modified since it's last save and is now in an unsaved state.
         /// </summary>
-        /// <param name="senter">Object raising this event.</param>
+        /// <param name="sender">Object raising this event.</param>
         /// <param name="e">Event arguments.</param>
-        private void panelDirty(object senter, System.EventArgs e)
+        private void panelDirty(object sender, System.EventArgs e)
         {
             // Any keystroke or frequency change marks the panel unsaved and removes a stale status
             // message such as "Save complete.".
@@ -1285,11 +1285,11 @@ namespace eSCERTS
             // loaded earlier.
             spData.clear();
 
-            //temp values for walking thru grouped controls
-            int ed = 1;
-            int em = 1;
-            int pd = 1;
-            int pm = 1;
+            //the next slot to fill in each group of controls
+            int familyEdSlot = 1;
+            int familyEmSlot = 1;
+            int providerEdSlot = 1;
+            int providerEmSlot = 1;
             
             //walk through groups of controls and collect data
             for (int i = 1; i < 6; i++)
@@ -1308,11 +1308,11 @@ namespace eSCERTS
                 // dropped even if one was picked.
                 if (!"".Equals(tb.Text.Trim()))
                 {
-                    spData.setActivity(SupportPlanData.PlanType.familyEducational, ed, tb.Text);
+                    spData.setActivity(SupportPlanData.PlanType.familyEducational, familyEdSlot, tb.Text);
                     // SelectedIndex is -1 when no frequency was chosen, and that -1 is stored
                     // as-is.
-                    spData.setFrequency(SupportPlanData.PlanType.familyEducational, ed, cb.SelectedIndex);
-                    ed++;
+                    spData.setFrequency(SupportPlanData.PlanType.familyEducational, familyEdSlot, cb.SelectedIndex);
+                    familyEdSlot++;
                 }
 
                 //collect data from family emotional tab
@@ -1322,9 +1322,9 @@ namespace eSCERTS
                     "fEmHowOften" + i + "ComboBox"];
                 if (!"".Equals(tb.Text.Trim()))
                 {
-                    spData.setActivity(SupportPlanData.PlanType.familyEmotional, em, tb.Text);
-                    spData.setFrequency(SupportPlanData.PlanType.familyEmotional, em, cb.SelectedIndex);
-                    em++;
+                    spData.setActivity(SupportPlanData.PlanType.familyEmotional, familyEmSlot, tb.Text);
+                    spData.setFrequency(SupportPlanData.PlanType.familyEmotional, familyEmSlot, cb.SelectedIndex);
+                    familyEmSlot++;
                 }
                     
                 //collect data from provider educational tab
@@ -1334,9 +1334,9 @@ namespace eSCERTS
                     "pEdHowOften" + i + "ComboBox"];
                 if (!"".Equals(tb.Text.Trim()))
                 {
-                    spData.setActivity(SupportPlanData.PlanType.providerEducational, pd, tb.Text);
-                    spData.setFrequency(SupportPlanData.PlanType.providerEducational, pd, cb.SelectedIndex);
-                    pd++;
+                    spData.setActivity(SupportPlanData.PlanType.providerEducational, providerEdSlot, tb.Text);
+                    spData.setFrequency(SupportPlanData.PlanType.providerEducational, providerEdSlot, cb.SelectedIndex);
+                    providerEdSlot++;
                 }
 
                 //collect data from provider emotional tab
@@ -1346,9 +1346,9 @@ namespace eSCERTS
                     "pEmHowOften" + i + "ComboBox"];
                 if (!"".Equals(tb.Text.Trim()))
                 {
-                    spData.setActivity(SupportPlanData.PlanType.providerEmotional, pm, tb.Text);
-                    spData.setFrequency(SupportPlanData.PlanType.providerEmotional, pm, cb.SelectedIndex);
-                    pm++;
+                    spData.setActivity(SupportPlanData.PlanType.providerEmotional, providerEmSlot, tb.Text);
+                    spData.setFrequency(SupportPlanData.PlanType.providerEmotional, providerEmSlot, cb.SelectedIndex);
+                    providerEmSlot++;
                 }
             }
         }
@@ -1440,7 +1440,7 @@ namespace eSCERTS
             int deltaWidth = this.Width - tabControl.Width - 28;
 
             //this is necessary so rows that appear on the same vertical level will be offset the same amount.
-            int deltaWidth_2 = deltaWidth / 2;
+            int halfDeltaWidth = deltaWidth / 2;
 
             //adjust horizontal movement in locations
             dateOfBirthLabel.Left += deltaWidth;
@@ -1450,24 +1450,21 @@ namespace eSCERTS
 
             //adjust horizontal controls' width
             tabControl.Width += deltaWidth;
-            // Changes are incremental and measured against the tab control's current width. At
-            // design size the delta is 743 − 715 − 28 = 0. Widening the panel to 843 gives a delta
-            // of 100: the tab control grows by 100, and each left group box grows by 50. The next
-            // call then computes 0 again.
-            familyEducationalGroupBox.Width += deltaWidth_2;
-            familyEmotionalGroupBox.Width += deltaWidth_2;
+            // Changes are incremental and measured against the tab control's current width, so
+            // the next call at the same size computes 0.
+            familyEducationalGroupBox.Width += halfDeltaWidth;
+            familyEmotionalGroupBox.Width += halfDeltaWidth;
             // The right-hand group box moves by the same half that the left box grew, so the two
-            // stay side by side. With an odd delta such as 101, each half is 50 and 1 pixel is
-            // left over.
-            familyEmotionalGroupBox.Left += deltaWidth_2;
-            providerEducationalGroupBox.Width += deltaWidth_2;
-            providerEmotionalGroupBox.Width += deltaWidth_2;
-            providerEmotionalGroupBox.Left += deltaWidth_2;
+            // stay side by side. With an odd delta, 1 pixel is left over.
+            familyEmotionalGroupBox.Left += halfDeltaWidth;
+            providerEducationalGroupBox.Width += halfDeltaWidth;
+            providerEmotionalGroupBox.Width += halfDeltaWidth;
+            providerEmotionalGroupBox.Left += halfDeltaWidth;
             // The How Often headings move with their combo boxes, which shift right below.
-            fEdHowOftenLabel.Left += deltaWidth_2;
-            fEmHowOftenLabel.Left += deltaWidth_2;
-            pEdHowOftenLabel.Left += deltaWidth_2;
-            pEmHowOftenLabel.Left += deltaWidth_2;
+            fEdHowOftenLabel.Left += halfDeltaWidth;
+            fEmHowOftenLabel.Left += halfDeltaWidth;
+            pEdHowOftenLabel.Left += halfDeltaWidth;
+            pEmHowOftenLabel.Left += halfDeltaWidth;
 
             // This loop relies on the same control names as collectData.
             for (int i = 1; i < 6; i++)
@@ -1479,29 +1476,29 @@ namespace eSCERTS
                     "fEdHowOften" + i + "ComboBox"];
                 // The activity box widens while its combo box moves right by the same amount, so
                 // the combo box stays at the group box's right edge.
-                tb.Width += deltaWidth_2;
-                cb.Left += deltaWidth_2;
+                tb.Width += halfDeltaWidth;
+                cb.Left += halfDeltaWidth;
 
                 tb = (TextBox)familyEmotionalGroupBox.Controls[
                     "fEmActivity" + i + "TextBox"];
                 cb = (ComboBox)familyEmotionalGroupBox.Controls[
                     "fEmHowOften" + i + "ComboBox"];
-                tb.Width += deltaWidth_2;
-                cb.Left += deltaWidth_2;
+                tb.Width += halfDeltaWidth;
+                cb.Left += halfDeltaWidth;
 
                 tb = (TextBox)providerEducationalGroupBox.Controls[
                     "pEdActivity" + i + "TextBox"];
                 cb = (ComboBox)providerEducationalGroupBox.Controls[
                     "pEdHowOften" + i + "ComboBox"];
-                tb.Width += deltaWidth_2;
-                cb.Left += deltaWidth_2;
+                tb.Width += halfDeltaWidth;
+                cb.Left += halfDeltaWidth;
 
                 tb = (TextBox)providerEmotionalGroupBox.Controls[
                     "pEmActivity" + i + "TextBox"];
                 cb = (ComboBox)providerEmotionalGroupBox.Controls[
                     "pEmHowOften" + i + "ComboBox"];
-                tb.Width += deltaWidth_2;
-                cb.Left += deltaWidth_2;
+                tb.Width += halfDeltaWidth;
+                cb.Left += halfDeltaWidth;
 
             }
 

@@ -29,45 +29,45 @@ namespace eSCERTS
             // The first body element of each template collects the content; each template must
             // contain one, or a null reference is thrown here or when a child's pages are copied
             // in.
-            XmlNode node = mainDoc.GetElementsByTagName("body")[0];
+            XmlNode mainBody = mainDoc.GetElementsByTagName("body")[0];
 
             foreach (int childID in childIDs)
             {
                 XmlDocument childDoc = ProcessProfileSummary(childID);
                 if (childDoc != null)
                 {
-                    XmlNode childNode = childDoc.GetElementsByTagName("body")[0];
+                    XmlNode childBody = childDoc.GetElementsByTagName("body")[0];
 
                     // Only the body's children are copied. The head of each child template is
                     // dropped, so styles must be defined in the main template.
-                    foreach (XmlNode cc in childNode.ChildNodes)
+                    foreach (XmlNode child in childBody.ChildNodes)
                     {
                         // Nodes belong to the document that created them, so they have to be
                         // imported into mainDoc before they can be appended. The deep import also
                         // copies their descendants.
-                        node.AppendChild(mainDoc.ImportNode(cc, true));
+                        mainBody.AppendChild(mainDoc.ImportNode(child, true));
                     }
                 }
 
                 childDoc = ProcessSapSummary(childID);
                 if (childDoc != null)
                 {
-                    XmlNode childNode = childDoc.GetElementsByTagName("body")[0];
+                    XmlNode childBody = childDoc.GetElementsByTagName("body")[0];
 
-                    foreach (XmlNode cc in childNode.ChildNodes)
+                    foreach (XmlNode child in childBody.ChildNodes)
                     {
-                        node.AppendChild(mainDoc.ImportNode(cc, true));
+                        mainBody.AppendChild(mainDoc.ImportNode(child, true));
                     }
                 }
 
                 childDoc = ProcessSapO(childID);
                 if (childDoc != null)
                 {
-                    XmlNode childNode = childDoc.GetElementsByTagName("body")[0];
+                    XmlNode childBody = childDoc.GetElementsByTagName("body")[0];
 
-                    foreach (XmlNode cc in childNode.ChildNodes)
+                    foreach (XmlNode child in childBody.ChildNodes)
                     {
-                        node.AppendChild(mainDoc.ImportNode(cc, true));
+                        mainBody.AppendChild(mainDoc.ImportNode(child, true));
                     }
                 }
             }

@@ -27,8 +27,8 @@ namespace eSCERTS
             // Expects a date split by '/' into at least three parts and keeps the first and the
             // last two characters of the third, e.g. "3/15/2012" becomes "3/12"; fewer parts or a
             // third part shorter than two characters throws.
-            string[] sa = aDate.Split('/');
-            assessmentDate = sa[0] + "/" + sa[2].Substring(2);
+            string[] dateParts = aDate.Split('/');
+            assessmentDate = dateParts[0] + "/" + dateParts[2].Substring(2);
         }
 
 
@@ -49,7 +49,7 @@ namespace eSCERTS
         public void loadData()
         {
             int yOffset = 0;
-            int oldGoal = 0;
+            int previousGoalID = 0;
 
             DBConnection db = new DBConnection();
             db.open();
@@ -62,9 +62,9 @@ namespace eSCERTS
             SqlCeDataReader dr = db.executeReader(sql);
             List<string[]> scoreList = new List<string[]>();
             // lastObjID starts at 0, so the first row with a nonzero ObjectiveID always resets
-            // oldCount.
+            // objectiveRowCount.
             int lastObjID = 0;
-            int oldCount = 0;
+            int objectiveRowCount = 0;
             while (dr.Read())
             {
                  // The left outer join yields one row with null score columns for an assessment
@@ -74,12 +74,12 @@ namespace eSCERTS
                     int currentObjID = (int)dr["ObjectiveID"];
                     if ( currentObjID != lastObjID)
                     {
-                        oldCount = 0;
+                        objectiveRowCount = 0;
                         lastObjID = currentObjID;
                     }
                     // Rows come sorted newest first within each objective, so keeping the first
                     // four gives the current score plus up to three earlier ones.
-                    if (oldCount < 4)
+                    if (objectiveRowCount < 4)
                     {
                         string[] scoreArray = new string[6];
                         scoreArray[0] = Convert.ToString(currentObjID);
@@ -95,7 +95,7 @@ namespace eSCERTS
                         scoreArray[5] = (string)dr["ChoiceText"];
                         scoreList.Add(scoreArray);
                     }
-                    oldCount++;
+                    objectiveRowCount++;
                 }
             }
 
@@ -177,22 +177,22 @@ namespace eSCERTS
                     choiceText,
                     getChoices(objID));
                 odl.Top = yOffset;
-                // Column headers appear only on the first line, since oldGoal is 0 until the first
+                // Column headers appear only on the first line, since previousGoalID is 0 until the first
                 // goal is recorded.
-                if (oldGoal > 0)
+                if (previousGoalID > 0)
                 {
                     odl.showHeaders = false;
                 }
                 // Lines are added in reader order, so the goal is shown once for each run of
                 // consecutive objectives with the same GoalID; the query has no ORDER BY, so that
                 // order is whatever the database returns.
-                if (goalID == oldGoal)
+                if (goalID == previousGoalID)
                 {
                     odl.showGoal = false;
                 }
                 else
                 {
-                    oldGoal = goalID;
+                    previousGoalID = goalID;
                 }
                 this.Controls.Add(odl);
                 // Lines are stacked vertically by adding each line's height to the next Top.

@@ -74,11 +74,11 @@ namespace eSCERTS
         private void buildXrefs()
         {
             DBConnection db = new DBConnection(); db.open();
-            string objectQuery = "SELECT d.Description, c.ComponentID, c.ComponentName, o.* " +
+            string objectiveQuery = "SELECT d.Description, c.ComponentID, c.ComponentName, o.* " +
                 "FROM Objectives AS o INNER JOIN Goals AS g ON g.GoalID = o.GoalID INNER JOIN Components AS c ON " +
                 "c.ComponentID = g.ComponentID INNER JOIN Domains AS d ON d.DomainID = c.DomainID " +
                 "WHERE o.StageID = " + this.stageID;
-            SqlCeDataReader dr = db.executeReader(objectQuery);
+            SqlCeDataReader dr = db.executeReader(objectiveQuery);
             while (dr.Read())
             {
                 //Get ids for each element
@@ -110,44 +110,44 @@ namespace eSCERTS
                 //Add Seg Ind mapping for easy lookup with score, and update Seg Ind score.
                 if (Y.Equals((string)dr["ScoreHappiness"]))
                 {
-                    segInds[0] = Y;
+                    segInds[(int)SocialEmotionalGrowthIndicators.Happiness] = Y;
                     // Each flagged objective adds 2 to that indicator's maximum, the same as the
                     // component maximum.
                     segMaximums[(int)SocialEmotionalGrowthIndicators.Happiness] += 2;
                 }
                 if (Y.Equals((string)dr["ScoreSelf"]))
                 {
-                    segInds[1] = Y;
+                    segInds[(int)SocialEmotionalGrowthIndicators.SenseOfSelf] = Y;
                     segMaximums[(int)SocialEmotionalGrowthIndicators.SenseOfSelf] += 2;
                 }
                 if (Y.Equals((string)dr["ScoreOther"]))
                 {
-                    segInds[2] = Y;
+                    segInds[(int)SocialEmotionalGrowthIndicators.SenseOfOther] = Y;
                     segMaximums[(int)SocialEmotionalGrowthIndicators.SenseOfOther] += 2;
                 }
                 if (Y.Equals((string)dr["ScoreLearning"]))
                 {
-                    segInds[3] = Y;
+                    segInds[(int)SocialEmotionalGrowthIndicators.ActiveLearning] = Y;
                     segMaximums[(int)SocialEmotionalGrowthIndicators.ActiveLearning] += 2;
                 }
                 if (Y.Equals((string)dr["ScoreFlexibility"]))
                 {
-                    segInds[4] = Y;
+                    segInds[(int)SocialEmotionalGrowthIndicators.Flexibility] = Y;
                     segMaximums[(int)SocialEmotionalGrowthIndicators.Flexibility] += 2;
                 }
                 if (Y.Equals((string)dr["ScoreCooperation"]))
                 {
-                    segInds[5] = Y;
+                    segInds[(int)SocialEmotionalGrowthIndicators.Cooperation] = Y;
                     segMaximums[(int)SocialEmotionalGrowthIndicators.Cooperation] += 2;
                 }
                 if (Y.Equals((string)dr["ScoreIndependence"]))
                 {
-                    segInds[6] = Y;
+                    segInds[(int)SocialEmotionalGrowthIndicators.Indepencence] = Y;
                     segMaximums[(int)SocialEmotionalGrowthIndicators.Indepencence] += 2;
                 }
                 if (Y.Equals((string)dr["ScoreMembership"]))
                 {
-                    segInds[7] = Y;
+                    segInds[(int)SocialEmotionalGrowthIndicators.SocialMembership] = Y;
                     segMaximums[(int)SocialEmotionalGrowthIndicators.SocialMembership] += 2;
                 }
 
@@ -188,7 +188,7 @@ namespace eSCERTS
             string[] comInfo;
             int index;
             string[] segInfo;
-            SocialEmotionalGrowthIndicators sEGInd;
+            SocialEmotionalGrowthIndicators segIndicator;
             int[] childAge;
 
             while (dr.Read())
@@ -245,10 +245,10 @@ namespace eSCERTS
                     {
                         // Converts the slot position back to the indicator; this relies on the
                         // enum values running 0 to 7 in declaration order.
-                        sEGInd = (SocialEmotionalGrowthIndicators)Enum.ToObject(typeof(SocialEmotionalGrowthIndicators), Convert.ToUInt64(i));
+                        segIndicator = (SocialEmotionalGrowthIndicators)i;
                         if (Y.Equals(segInfo[i]))
                         {
-                            addToSegScore(sEGInd, index, score);
+                            addToSegScore(segIndicator, index, score);
                         }
                     }
 
@@ -279,8 +279,7 @@ namespace eSCERTS
                 months += 12;
             }
 
-            int[] obsAge = { years, months };
-            return obsAge;
+            return new int[] { years, months };
         }
 
         private bool profileLineExists(string cName)

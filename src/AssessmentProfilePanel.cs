@@ -414,15 +414,15 @@ namespace eSCERTS
 
         // call the method in SAPProfile.cs to pull the summary and segIndicator data
         // and get back the SAPProfile object
-        SAPProfile cp = new SAPProfile(childID, stageID, dateOfBirthValueLabel.Text);
+        SAPProfile profile = new SAPProfile(childID, stageID, dateOfBirthValueLabel.Text);
 
         // add the observation dates as headers and date each observation of the child
         // was done on
-        string[,] observationPeriods = cp.observationPeriods;
-        List<ProfileSummaryLine> profileSummary = cp.profileSummary;
-        List<SegIndicatorsProfileLine> segIndicatorsProfile = cp.segIndicatorsProfile;
+        string[,] observationPeriods = profile.observationPeriods;
+        List<ProfileSummaryLine> profileSummary = profile.profileSummary;
+        List<SegIndicatorsProfileLine> segIndicatorsProfile = profile.segIndicatorsProfile;
 
-        int observationCount = cp.observationCount;
+        int observationCount = profile.observationCount;
         ListViewItem li; 
 
         // add the observation dates we got from the profile to the observation dates list
