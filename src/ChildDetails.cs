@@ -19,7 +19,7 @@ namespace eSCERTS
         private string _stageDesc = "";
         private string _childDOB = "";
 
-		private ChildDetails.Mode mode;
+		private Mode mode;
 		private int _childID, _stageID;
 
 		private const string dialogName = "Child Details";
@@ -126,7 +126,7 @@ namespace eSCERTS
 			this.MinimumSize = new System.Drawing.Size(832, 599);
 			this.Name = "ChildDetails";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-			this.Text = ChildDetails.dialogName;
+			this.Text = dialogName;
 			this.SizeChanged += new System.EventHandler(this.ChildDetails_SizeChanged);
 			this.Shown += new System.EventHandler(this.ChildDetails_Shown);
 			this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.ChildDetails_KeyUp);
@@ -288,12 +288,12 @@ namespace eSCERTS
 			buildTreeViewItems();
 		}
 
-		private void setMode(ChildDetails.Mode m)
+		private void setMode(Mode m)
 		{
 			this.mode = m;
 			// Add mode always starts from childID 0, which makes ChildDetails_Shown build an empty
 			// ChildDetailsPanel.
-			if (this.mode == ChildDetails.Mode.Add)
+			if (this.mode == Mode.Add)
 			{
 				childID = 0;
 				childName = "New child";
@@ -398,46 +398,46 @@ namespace eSCERTS
 			foreach (TreeNode node in this.childTreeView.Nodes[0].Nodes[2].Nodes)
 				if (node.IsExpanded) expandedNodes.Add(node.Text);
 
-			TreeNode ti = this.childTreeView.Nodes[0].Nodes[2];
-			ti.Nodes.Clear();
+			TreeNode assessmentsNode = this.childTreeView.Nodes[0].Nodes[2];
+			assessmentsNode.Nodes.Clear();
 			foreach (ListViewItem item in items)
 			{
-				TreeNode ass = ti.Nodes.Add(item.SubItems[2].Text + ": " + item.SubItems[1].Text);
+				TreeNode assessmentNode = assessmentsNode.Nodes.Add(item.SubItems[2].Text + ": " + item.SubItems[1].Text);
 				// The assessment node carries the same tag as its "Assessment Details" child, so
 				// selecting either one shows the details panel.
-				ass.Tag = NODE_ASSESSMENT_DETAILS + "." + item.Tag;
-                ass.ImageIndex = (int)ImageIndex.ClosedFolder;
-                ass.SelectedImageIndex = (int)ImageIndex.OpenFolder;
+				assessmentNode.Tag = NODE_ASSESSMENT_DETAILS + "." + item.Tag;
+                assessmentNode.ImageIndex = (int)ImageIndex.ClosedFolder;
+                assessmentNode.SelectedImageIndex = (int)ImageIndex.OpenFolder;
 
-				TreeNode det = ass.Nodes.Add("Assessment Details");
-				det.Tag = NODE_ASSESSMENT_DETAILS + "." + item.Tag;
-                det.ImageIndex = (int)ImageIndex.ClosedFolder;
-                det.SelectedImageIndex = (int)ImageIndex.OpenFolder;
+				TreeNode detailsNode = assessmentNode.Nodes.Add("Assessment Details");
+				detailsNode.Tag = NODE_ASSESSMENT_DETAILS + "." + item.Tag;
+                detailsNode.ImageIndex = (int)ImageIndex.ClosedFolder;
+                detailsNode.SelectedImageIndex = (int)ImageIndex.OpenFolder;
 
-				TreeNode scs = ass.Nodes.Add("Assessment Scores");
-				scs.Tag = NODE_ASSESSMENT_SCORES + "." + item.Tag + "." + item.SubItems[2].Text;
-                scs.ImageIndex = (int)ImageIndex.ClosedFolder;
-                scs.SelectedImageIndex = (int)ImageIndex.OpenFolder;
+				TreeNode scoresNode = assessmentNode.Nodes.Add("Assessment Scores");
+				scoresNode.Tag = NODE_ASSESSMENT_SCORES + "." + item.Tag + "." + item.SubItems[2].Text;
+                scoresNode.ImageIndex = (int)ImageIndex.ClosedFolder;
+                scoresNode.SelectedImageIndex = (int)ImageIndex.OpenFolder;
 
-				TreeNode obj = ass.Nodes.Add("Prioritized Objectives");
-				obj.Tag = NODE_ASSESSMENT_OBJECTIVES + "." + item.Tag + "." + item.SubItems[2].Text;
-                obj.ImageIndex = (int)ImageIndex.ClosedFolder;
-                obj.SelectedImageIndex = (int)ImageIndex.OpenFolder;
+				TreeNode objectivesNode = assessmentNode.Nodes.Add("Prioritized Objectives");
+				objectivesNode.Tag = NODE_ASSESSMENT_OBJECTIVES + "." + item.Tag + "." + item.SubItems[2].Text;
+                objectivesNode.ImageIndex = (int)ImageIndex.ClosedFolder;
+                objectivesNode.SelectedImageIndex = (int)ImageIndex.OpenFolder;
 				
-				TreeNode fam = ass.Nodes.Add("Family Perceptions");
-				fam.Tag = NODE_ASSESSMENT_FAMILY + "." + item.Tag + "." + item.SubItems[2].Text;
-                fam.ImageIndex = (int)ImageIndex.ClosedFolder;
-                fam.SelectedImageIndex = (int)ImageIndex.OpenFolder;
+				TreeNode familyNode = assessmentNode.Nodes.Add("Family Perceptions");
+				familyNode.Tag = NODE_ASSESSMENT_FAMILY + "." + item.Tag + "." + item.SubItems[2].Text;
+                familyNode.ImageIndex = (int)ImageIndex.ClosedFolder;
+                familyNode.SelectedImageIndex = (int)ImageIndex.OpenFolder;
 
-				TreeNode plan = ass.Nodes.Add("Further Planning");
-				plan.Tag = NODE_ASSESSMENT_PLANNING + "." + item.Tag + "." + item.SubItems[2].Text;
-                plan.ImageIndex = (int)ImageIndex.ClosedFolder;
-                plan.SelectedImageIndex = (int)ImageIndex.OpenFolder;
+				TreeNode planningNode = assessmentNode.Nodes.Add("Further Planning");
+				planningNode.Tag = NODE_ASSESSMENT_PLANNING + "." + item.Tag + "." + item.SubItems[2].Text;
+                planningNode.ImageIndex = (int)ImageIndex.ClosedFolder;
+                planningNode.SelectedImageIndex = (int)ImageIndex.OpenFolder;
 
-				TreeNode supp = ass.Nodes.Add("Support Plans");
-				supp.Tag = NODE_ASSESSMENT_SUPPORT + "." + item.Tag + "." + item.SubItems[2].Text;
-                supp.ImageIndex = (int)ImageIndex.ClosedFolder;
-                supp.SelectedImageIndex = (int)ImageIndex.OpenFolder;
+				TreeNode supportNode = assessmentNode.Nodes.Add("Support Plans");
+				supportNode.Tag = NODE_ASSESSMENT_SUPPORT + "." + item.Tag + "." + item.SubItems[2].Text;
+                supportNode.ImageIndex = (int)ImageIndex.ClosedFolder;
+                supportNode.SelectedImageIndex = (int)ImageIndex.OpenFolder;
 			}
 
 			foreach (TreeNode node in this.childTreeView.Nodes[0].Nodes[2].Nodes)

@@ -126,7 +126,7 @@ namespace eSCERTS
         {
             Cursor = Cursors.WaitCursor;
             mdiParent.setStatusMessage("");
-            // make sure the stage and sex have been select before saving
+            // make sure both names have been entered before saving
             if (firstNameTextBox.Text.Trim().Equals("") ||
                 lastNameTextBox.Text.Trim().Equals(""))
             {
@@ -324,7 +324,7 @@ namespace eSCERTS
             parentForm.updateAssessmentsTree(assessmentsListView.Items);
         }
 
-        private void panelDirty(Object senter, EventArgs e)
+        private void panelDirty(Object sender, EventArgs e)
         {
             _dirty = true;
             mdiParent.setStatusMessage("");
@@ -345,19 +345,18 @@ namespace eSCERTS
         private void adjustSizes()
         {
             // the growth is the gap from the current box width less a 25 pixel margin, so a second
-            // call at the same size gives 0. For example, Width 700 with the box at 626 gives 49,
-            // and the buttons move 24 to stay centred.
-            int sizeX = this.Width - childDataBox.Width - 25;
-            int sizeY = this.Height - childDataBox.Height - assessmentsBox.Height - 40;
-            childDataBox.Width += sizeX;
-            firstNameTextBox.Width += sizeX;
-            lastNameTextBox.Width += sizeX;
-            assessmentsListView.Width += sizeX;
-            assessmentsListView.Height += sizeY;
-            assessmentsBox.Width += sizeX;
-            assessmentsBox.Height += sizeY;
-            saveButton.Left += sizeX / 2;
-            printButton.Left += sizeX / 2;
+            // call at the same size gives 0; the buttons move half as far to stay centred.
+            int widthGrowth = this.Width - childDataBox.Width - 25;
+            int heightGrowth = this.Height - childDataBox.Height - assessmentsBox.Height - 40;
+            childDataBox.Width += widthGrowth;
+            firstNameTextBox.Width += widthGrowth;
+            lastNameTextBox.Width += widthGrowth;
+            assessmentsListView.Width += widthGrowth;
+            assessmentsListView.Height += heightGrowth;
+            assessmentsBox.Width += widthGrowth;
+            assessmentsBox.Height += heightGrowth;
+            saveButton.Left += widthGrowth / 2;
+            printButton.Left += widthGrowth / 2;
         }
 
         private void printButton_Click(object sender, EventArgs e)

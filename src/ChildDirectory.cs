@@ -15,7 +15,7 @@ namespace eSCERTS
         private int sortColumn;
         private FormWindowState currentWindowState;
         private FormWindowState priorWindowState;
-        private ChildClosedHandler c;
+        private ChildClosedHandler childClosed;
 
         private IContainer components;
         private ListView childListView;
@@ -39,14 +39,14 @@ namespace eSCERTS
                 // Subscription changes are serialised on this form instance.
                 lock (this)
                 {
-                    c += value;
+                    childClosed += value;
                 }
             }
             remove
             {
                 lock (this)
                 {
-                    c -= value;
+                    childClosed -= value;
                 }
             }
         } 
@@ -82,8 +82,7 @@ namespace eSCERTS
 
         private void ChildDirectory_Layout(object sender, LayoutEventArgs e)
         {
-            // With the designer's 812x467 client area, the export button sits at 812-91-20=701,
-            // the print button at 701-89-6=606, and the list becomes 782x406.
+            // The buttons keep to the right edge and the list fills the rest.
             exportChildrenButton.Left = ClientSize.Width - exportChildrenButton.Width - 20;
 
             printChildrenButton.Left = exportChildrenButton.Left - printChildrenButton.Width - 6;
@@ -438,21 +437,21 @@ namespace eSCERTS
             return outString.ToString();
         }
 
-        private String convertActivityString(String ncString)
+        private String convertActivityString(String activityString)
         {
             StringBuilder outString = new StringBuilder("");
-            String[] ncStringParts = ncString.Split(',');
+            String[] activityStringParts = activityString.Split(',');
 
-            foreach (String ncPart in ncStringParts)
+            foreach (String activityPart in activityStringParts)
             {
                 // Same matching rule as convertGroupSizeString, using the Activity arrays.
-                foreach (Activity.aType ncType in Enum.GetValues(typeof(Activity.aType)))
+                foreach (Activity.aType aType in Enum.GetValues(typeof(Activity.aType)))
                 {
-                    if (Activity.aCode[(int)ncType].Equals(ncPart.Trim()))
+                    if (Activity.aCode[(int)aType].Equals(activityPart.Trim()))
                     {
                         if (outString.Length > 0)
                             outString.Append(",");
-                        outString.Append(Activity.aDescription[(int)ncType]);
+                        outString.Append(Activity.aDescription[(int)aType]);
                         break;
                     }
                 }
@@ -542,7 +541,7 @@ namespace eSCERTS
         {
             // Raises ChildClosed after the form has closed, with this form as sender and the
             // original close arguments.
-            c(this, e);
+            childClosed(this, e);
         }
 
         private void childListView_ItemSelectionChanged(object sender, ListViewItemSelectionChangedEventArgs e)

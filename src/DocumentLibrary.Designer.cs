@@ -91,8 +91,8 @@ namespace eSCERTS
             this.Name = "DocumentLibrary";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Document Library";
-            this.SizeChanged += new System.EventHandler(this.FormsLibrary_SizeChanged);
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormsLibrary_FormClosed);
+            this.SizeChanged += new System.EventHandler(this.DocumentLibrary_SizeChanged);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.DocumentLibrary_FormClosed);
             this.splitContainer.Panel1.ResumeLayout(false);
             this.splitContainer.Panel2.ResumeLayout(false);
             this.splitContainer.ResumeLayout(false);

@@ -139,7 +139,7 @@ namespace eSCERTS
         /// <summary>
         /// Keeps form within a set rectangle boundary and saves prev mode prior to minimize
         /// </summary>
-        private void FormsLibrary_SizeChanged(object sender, EventArgs e)
+        private void DocumentLibrary_SizeChanged(object sender, EventArgs e)
         {
             //will hit this event when window is minimized
             if (WindowState == FormWindowState.Minimized && currentWindowState != FormWindowState.Minimized)
@@ -163,9 +163,9 @@ namespace eSCERTS
         /// <summary>
         /// Fires when this form is closed and raises the form event to parent
         /// </summary>
-        private void FormsLibrary_FormClosed(object sender, FormClosedEventArgs e)
+        private void DocumentLibrary_FormClosed(object sender, FormClosedEventArgs e)
         {
-            bc(this, e);    //this will raise the event to the parent MDI
+            childClosed(this, e);    //this will raise the event to the parent MDI
         }        
        
         //event that fires when library treeview leaf is clicked
@@ -205,12 +205,12 @@ namespace eSCERTS
         {
             // Synchronized makes each accessor lock on this form instance.
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { bc += value; }               //implicit locking
+            add { childClosed += value; }               //implicit locking
             // The handler itself is added and removed, so removal finds what was added.
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { bc -= value; }
+            remove { childClosed -= value; }
         }
-        private ChildClosedHandler bc;
+        private ChildClosedHandler childClosed;
 
 
     }

@@ -115,8 +115,7 @@ namespace eSCERTS
             }
             currentWindowState = WindowState;
 
-            // Clamping comes before the layout below so the box size stays positive. At the
-            // 500x300 minimum the box is 468x211.
+            // Clamping comes before the layout below so the box size stays positive.
             if (this.Height < 300) { this.Height = 300; }
             if (this.Width < 500) { this.Width = 500; }
 

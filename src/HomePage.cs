@@ -53,12 +53,12 @@ namespace eSCERTS
         /// </summary>
         private void resizeLabels()
         {
-            // The width limit leaves 12 px inside the 212 px panel, giving 200. The height allows
-            // four lines, 80 px when one line is 20 px; text beyond that is clipped.
+            // The width limit leaves 12 px inside the panel. The height allows four lines; text
+            // beyond that is clipped.
             childDirDescLabel.MaximumSize = new Size(childDirPanel.Size.Width - 12, (childDirDescLabel.Size.Height * 4));
             formsDescLabel.MaximumSize = new Size(formsPanel.Size.Width - 12, (formsDescLabel.Size.Height * 4));
             referenceDescLabel.MaximumSize = new Size(referencePanel.Size.Width - 12, (referenceDescLabel.Size.Height * 4));
-            // With the designed 674 px client width this gives 576 px and three lines.
+            // The about text may take three lines.
             aboutDescLabel.MaximumSize = new Size((this.ClientSize.Width - 98), (aboutDescLabel.Size.Height * 3));
         }
 
@@ -101,11 +101,8 @@ namespace eSCERTS
             int panelsWidth = (referencePanel.Left + referencePanel.Width) - childDirPanel.Left;
             int shift;
             int panelsShift;
-            Rectangle ContainingForm = this.ClientRectangle;   //this is the containing/form/panels/this)now
-            // At the designed client width of 674 the panels span 12 to 660, so panelsWidth is
-            // 648. The shift is 337 - 324 = 13 and panelsShift is 13 - 12 = 1, so each panel moves
-            // 1 px right.
-            shift = ContainingForm.Width / 2 - panelsWidth / 2;
+            Rectangle clientArea = this.ClientRectangle;
+            shift = clientArea.Width / 2 - panelsWidth / 2;
             // The shift is relative to the current Left, so a second call at the same width moves
             // nothing.
             panelsShift = shift - childDirPanel.Left;
@@ -159,7 +156,7 @@ namespace eSCERTS
         //event raised to parent MDI form
         private void HomePage_FormClosed(object sender, FormClosedEventArgs e)
         {
-            bd(this, e);        //this will raise the event to the parent MDI
+            childClosed(this, e);        //this will raise the event to the parent MDI
             
         }
 
@@ -176,11 +173,11 @@ namespace eSCERTS
             // Synchronized accessors lock on this form instance. The handler itself is added and
             // removed, so removal finds what was added.
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { bd += value; }               //implicit locking
+            add { childClosed += value; }               //implicit locking
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { bd -= value; }
+            remove { childClosed -= value; }
         }
-        private ChildClosedHandler bd;
+        private ChildClosedHandler childClosed;
         
 
     }

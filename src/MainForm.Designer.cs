@@ -17,16 +17,16 @@ namespace eSCERTS
 
         private void InitializeComponent()
         {
-            this.ToolStrip = new System.Windows.Forms.ToolStrip();
+            this.toolStrip = new System.Windows.Forms.ToolStrip();
             this.bannerToolStripLabel = new System.Windows.Forms.ToolStripLabel();
             this.homeButton = new System.Windows.Forms.ToolStripButton();
             this.childDirectoryButton = new System.Windows.Forms.ToolStripButton();
             this.formsButton = new System.Windows.Forms.ToolStripButton();
             this.referenceButton = new System.Windows.Forms.ToolStripButton();
             this.appHelpButton = new System.Windows.Forms.ToolStripButton();
-            this.StatusStrip = new System.Windows.Forms.StatusStrip();
+            this.statusStrip = new System.Windows.Forms.StatusStrip();
             this.actionStatusLabel = new System.Windows.Forms.ToolStripStatusLabel();
-            this.MenuStrip = new System.Windows.Forms.MenuStrip();
+            this.menuStrip = new System.Windows.Forms.MenuStrip();
             this.fileMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.windowMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -37,28 +37,28 @@ namespace eSCERTS
             this.helpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.helpTopicsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.aboutToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.ToolStrip.SuspendLayout();
-            this.StatusStrip.SuspendLayout();
-            this.MenuStrip.SuspendLayout();
+            this.toolStrip.SuspendLayout();
+            this.statusStrip.SuspendLayout();
+            this.menuStrip.SuspendLayout();
             this.SuspendLayout();
             // 
-            // ToolStrip
+            // toolStrip
             // 
-            this.ToolStrip.BackColor = System.Drawing.SystemColors.Control;
-            this.ToolStrip.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.ToolStrip.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
-            this.ToolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStrip.BackColor = System.Drawing.SystemColors.Control;
+            this.toolStrip.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.toolStrip.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            this.toolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.bannerToolStripLabel,
             this.homeButton,
             this.childDirectoryButton,
             this.formsButton,
             this.referenceButton,
             this.appHelpButton});
-            this.ToolStrip.Location = new System.Drawing.Point(0, 24);
-            this.ToolStrip.Name = "ToolStrip";
-            this.ToolStrip.Padding = new System.Windows.Forms.Padding(0);
-            this.ToolStrip.Size = new System.Drawing.Size(662, 43);
-            this.ToolStrip.TabIndex = 0;
+            this.toolStrip.Location = new System.Drawing.Point(0, 24);
+            this.toolStrip.Name = "ToolStrip";
+            this.toolStrip.Padding = new System.Windows.Forms.Padding(0);
+            this.toolStrip.Size = new System.Drawing.Size(662, 43);
+            this.toolStrip.TabIndex = 0;
             // 
             // bannerToolStripLabel
             // 
@@ -132,15 +132,15 @@ namespace eSCERTS
             this.appHelpButton.ToolTipText = "Show Help Topics";
             this.appHelpButton.Click += new System.EventHandler(this.appHelpButton_Click);
             // 
-            // StatusStrip
+            // statusStrip
             // 
-            this.StatusStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.statusStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.actionStatusLabel});
-            this.StatusStrip.Location = new System.Drawing.Point(0, 328);
-            this.StatusStrip.Name = "StatusStrip";
-            this.StatusStrip.Size = new System.Drawing.Size(662, 22);
-            this.StatusStrip.TabIndex = 1;
-            this.StatusStrip.Text = "statusStrip1";
+            this.statusStrip.Location = new System.Drawing.Point(0, 328);
+            this.statusStrip.Name = "StatusStrip";
+            this.statusStrip.Size = new System.Drawing.Size(662, 22);
+            this.statusStrip.TabIndex = 1;
+            this.statusStrip.Text = "statusStrip1";
             // 
             // actionStatusLabel
             // 
@@ -148,18 +148,18 @@ namespace eSCERTS
             this.actionStatusLabel.Size = new System.Drawing.Size(25, 17);
             this.actionStatusLabel.Text = "xxx";
             // 
-            // MenuStrip
+            // menuStrip
             // 
-            this.MenuStrip.BackColor = System.Drawing.SystemColors.Control;
-            this.MenuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.menuStrip.BackColor = System.Drawing.SystemColors.Control;
+            this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.fileMenuItem,
             this.windowMenuItem,
             this.helpToolStripMenuItem});
-            this.MenuStrip.Location = new System.Drawing.Point(0, 0);
-            this.MenuStrip.MdiWindowListItem = this.windowMenuItem;
-            this.MenuStrip.Name = "MenuStrip";
-            this.MenuStrip.Size = new System.Drawing.Size(662, 24);
-            this.MenuStrip.TabIndex = 3;
+            this.menuStrip.Location = new System.Drawing.Point(0, 0);
+            this.menuStrip.MdiWindowListItem = this.windowMenuItem;
+            this.menuStrip.Name = "MenuStrip";
+            this.menuStrip.Size = new System.Drawing.Size(662, 24);
+            this.menuStrip.TabIndex = 3;
             // 
             // fileMenuItem
             // 
@@ -244,21 +244,21 @@ namespace eSCERTS
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(662, 350);
-            this.Controls.Add(this.ToolStrip);
-            this.Controls.Add(this.MenuStrip);
-            this.Controls.Add(this.StatusStrip);
+            this.Controls.Add(this.toolStrip);
+            this.Controls.Add(this.menuStrip);
+            this.Controls.Add(this.statusStrip);
             this.IsMdiContainer = true;
-            this.MainMenuStrip = this.MenuStrip;
+            this.MainMenuStrip = this.menuStrip;
             this.Name = "MainForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "SCERTS Easy-Score";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MainForm_FormClosing);
-            this.ToolStrip.ResumeLayout(false);
-            this.ToolStrip.PerformLayout();
-            this.StatusStrip.ResumeLayout(false);
-            this.StatusStrip.PerformLayout();
-            this.MenuStrip.ResumeLayout(false);
-            this.MenuStrip.PerformLayout();
+            this.toolStrip.ResumeLayout(false);
+            this.toolStrip.PerformLayout();
+            this.statusStrip.ResumeLayout(false);
+            this.statusStrip.PerformLayout();
+            this.menuStrip.ResumeLayout(false);
+            this.menuStrip.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -266,13 +266,13 @@ namespace eSCERTS
 
         #endregion
 
-        private System.Windows.Forms.ToolStrip ToolStrip;
+        private System.Windows.Forms.ToolStrip toolStrip;
         private System.Windows.Forms.ToolStripButton homeButton;
         private System.Windows.Forms.ToolStripButton childDirectoryButton;
         private System.Windows.Forms.ToolStripButton formsButton;
         private System.Windows.Forms.ToolStripButton referenceButton;
         private System.Windows.Forms.ToolStripButton appHelpButton;
-        private System.Windows.Forms.MenuStrip MenuStrip;
+        private System.Windows.Forms.MenuStrip menuStrip;
         private System.Windows.Forms.ToolStripMenuItem fileMenuItem;
         private System.Windows.Forms.ToolStripMenuItem windowMenuItem;
         private System.Windows.Forms.ToolStripMenuItem tileHorizontalWindowMenuItem;
@@ -282,7 +282,7 @@ namespace eSCERTS
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
         private System.Windows.Forms.ToolStripLabel bannerToolStripLabel;
         private System.Windows.Forms.ToolStripStatusLabel actionStatusLabel;
-        private System.Windows.Forms.StatusStrip StatusStrip;
+        private System.Windows.Forms.StatusStrip statusStrip;
         private System.Windows.Forms.ToolStripMenuItem helpToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem helpTopicsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem aboutToolStripMenuItem1;

@@ -56,22 +56,21 @@ namespace eSCERTS
             createAbout();
             
 
-            int intControlWidth, intControlHeight;
+            int workingWidth, workingHeight;
 
-            Rectangle resolution = Screen.FromControl(this).WorkingArea;
+            Rectangle workingArea = Screen.FromControl(this).WorkingArea;
 
-            intControlWidth = resolution.Width;
-            intControlHeight = Screen.FromControl(this).WorkingArea.Height;
+            workingWidth = workingArea.Width;
+            workingHeight = Screen.FromControl(this).WorkingArea.Height;
 
-            // The window takes 75% of the working width and 90% of its height. For a 1920x1040
-            // working area that is 1440x936.
-            this.Width = Convert.ToInt16((intControlWidth * 0.75));
-            this.Height = Convert.ToInt16((intControlHeight * 0.90));
+            // The window takes 75% of the working width and 90% of its height.
+            this.Width = Convert.ToInt16((workingWidth * 0.75));
+            this.Height = Convert.ToInt16((workingHeight * 0.90));
 
             // This centres the window in the working area, overriding the designer's CenterScreen
-            // start position. With the numbers above and the area at 0,0, Top is 52 and Left is 240.
-            this.Top = resolution.Top + (intControlHeight - this.Height) / 2;
-            this.Left = resolution.Left + (intControlWidth - this.Width) / 2;
+            // start position.
+            this.Top = workingArea.Top + (workingHeight - this.Height) / 2;
+            this.Left = workingArea.Left + (workingWidth - this.Width) / 2;
 
             // Only the home page is shown at start; the others stay hidden until asked for.
             homePage.Show();
@@ -109,7 +108,6 @@ namespace eSCERTS
         private void createChildDir()
         {
             _childDir = new ChildDirectory();
-            // The property reads the field assigned just above.
             childDir.MdiParent = this;
             childDir.ChildClosed += new ChildClosedHandler(childDirClosed);
 
