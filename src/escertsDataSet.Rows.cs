@@ -1,28 +1,15 @@
-using System;
-using System.ComponentModel;
-using System.Data;
-using System.Security.Cryptography;
-using System.Windows.Forms;
-
-using System.Data.SqlServerCe;
-
-
 namespace eSCERTS {
     public partial class escertsDataSet {
         public partial class AssessmentsRow {
             [System.Diagnostics.DebuggerNonUserCode()]
             public void SetProviderEd2ActivityNull()
             {
-                // System.Convert.DBNull is the DBNull.Value singleton. Afterwards
-                // IsProviderEd2ActivityNull returns true.
                 this[this.tableAssessments.ProviderEd2ActivityColumn] = System.Convert.DBNull;
             }
             
             [System.Diagnostics.DebuggerNonUserCode()]
             public bool IsProviderEd3ActivityNull()
             {
-                // IsNull with the column object avoids a lookup by column name. This pair is the
-                // only null test this class offers for the column.
                 return this.IsNull(this.tableAssessments.ProviderEd3ActivityColumn);
             }
             
@@ -108,10 +95,6 @@ namespace eSCERTS {
                 this[this.tableAssessments.FurtherAssessmentTextColumn] = System.Convert.DBNull;
             }
             
-            /// <summary>
-            /// This starts the fifth slot for each activity group. The family and provider columns
-            /// come in matching Ed and Em pairs from 1 to 5.
-            /// </summary>
             [System.Diagnostics.DebuggerNonUserCode()]
             public bool IsFamilyEd5ActivityNull()
             {
@@ -167,20 +150,12 @@ namespace eSCERTS {
             [System.Diagnostics.DebuggerNonUserCode()]
             public ScoresRow[] GetScoresRows()
             {
-                // The relation is looked up by name on every call. If the name no longer matches a
-                // relation in the data set, the method quietly returns nothing instead of failing.
-                // Keep the string in step with the relation's name.
                 if ((this.Table.ChildRelations["ScoresToAssessments"] == null))
                 {
-                    // This returns an empty array rather than null, so callers can loop over the
-                    // result without a null check.
                     return new ScoresRow[0];
                 }
                 else
                 {
-                    // The array cast succeeds only if the runtime type of the array from
-                    // GetChildRows is ScoresRow[]. A plain DataRow[] would throw
-                    // InvalidCastException, even if every element were a ScoresRow.
                     return ((ScoresRow[])(base.GetChildRows(this.Table.ChildRelations["ScoresToAssessments"])));
                 }
             }
@@ -191,21 +166,11 @@ namespace eSCERTS {
         ///</summary>
         public partial class ChildrenRow : System.Data.DataRow {
             
-            /// <summary>
-            /// The typed table is cached once so column accessors read columns from fields instead
-            /// of searching by name.
-            /// </summary>
             private ChildrenDataTable tableChildren;
             
-            /// <summary>
-            /// The constructor is internal and takes a DataRowBuilder, so rows come only from the
-            /// owning table's row factory, never from new.
-            /// </summary>
             [System.Diagnostics.DebuggerNonUserCode()]
             internal ChildrenRow(System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                // This cast fails unless the row belongs to a ChildrenDataTable, which the
-                // builder-only constructor guarantees.
                 this.tableChildren = ((ChildrenDataTable)(this.Table));
             }
             
@@ -223,10 +188,6 @@ namespace eSCERTS {
                 }
             }
             
-            /// <summary>
-            /// Unlike Criterion, this getter has no null wrapper. A DBNull value surfaces as
-            /// InvalidCastException, never as a null string.
-            /// </summary>
             [System.Diagnostics.DebuggerNonUserCode()]
             public string ExternalID {
                 get {
@@ -281,10 +242,6 @@ namespace eSCERTS {
                 }
             }
             
-            /// <summary>
-            /// This column changes only when a caller assigns it. None of the other setters in this
-            /// class touch it.
-            /// </summary>
             [System.Diagnostics.DebuggerNonUserCode()]
             public System.DateTime ModifiedDate {
                 get {
@@ -327,9 +284,6 @@ namespace eSCERTS {
                     return ((StagesRow)(this.GetParentRow(this.Table.ParentRelations["ChildrenToStages"])));
                 }
                 set {
-                    // SetParentRow copies the parent's key into StageID, so this property and
-                    // StageID always refer to the same stage. Passing null clears StageID to
-                    // DBNull, after which reading StageID throws.
                     this.SetParentRow(value, this.Table.ParentRelations["ChildrenToStages"]);
                 }
             }
@@ -579,10 +533,6 @@ namespace eSCERTS {
                         return ((string)(this[this.tableObjectives.CriterionColumn]));
                     }
                     catch (System.InvalidCastException e) {
-                        // A DBNull in this column cannot be cast to string. The
-                        // InvalidCastException is rethrown as StrongTypingException, with the
-                        // original kept as the inner exception. Test IsCriterionNull before
-                        // reading.
                         throw new System.Data.StrongTypingException("The value for column \'Criterion\' in table \'Objectives\' is DBNull.", e);
                     }
                 }
@@ -591,10 +541,6 @@ namespace eSCERTS {
                 }
             }
             
-            /// <summary>
-            /// The Score columns have no try/catch and no Is...Null pair. If one holds DBNull,
-            /// reading it throws a bare InvalidCastException, not StrongTypingException.
-            /// </summary>
             [System.Diagnostics.DebuggerNonUserCode()]
             public string ScoreHappiness {
                 get {
@@ -696,8 +642,6 @@ namespace eSCERTS {
                         return ((string)(this[this.tableObjectives.ShortTextColumn]));
                     }
                     catch (System.InvalidCastException e) {
-                        // As with Criterion, a DBNull ShortText is reported as
-                        // StrongTypingException. Check IsShortTextNull first.
                         throw new System.Data.StrongTypingException("The value for column \'ShortText\' in table \'Objectives\' is DBNull.", e);
                     }
                 }
@@ -843,9 +787,6 @@ namespace eSCERTS {
         ///</summary>
         public partial class ObjectiveXRefRow : System.Data.DataRow {
             
-            /// <summary>
-            /// The cached table gives column access by field instead of by name.
-            /// </summary>
             private ObjectiveXRefDataTable tableObjectiveXRef;
             
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -884,9 +825,6 @@ namespace eSCERTS {
                 }
             }
             
-            /// <summary>
-            /// This is stored as free text; no values are checked in this class.
-            /// </summary>
             [System.Diagnostics.DebuggerNonUserCode()]
             public string Relationship {
                 get {
@@ -932,10 +870,6 @@ namespace eSCERTS {
         ///</summary>
         public partial class ScoresRow : System.Data.DataRow {
             
-            /// <summary>
-            /// This cache serves the same purpose as in the other row classes: columns are read by
-            /// field, not by name.
-            /// </summary>
             private ScoresDataTable tableScores;
             
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -974,10 +908,6 @@ namespace eSCERTS {
                 }
             }
             
-            /// <summary>
-            /// This is kept as a single string, separate from the int Score. The class never
-            /// derives one from the other.
-            /// </summary>
             [System.Diagnostics.DebuggerNonUserCode()]
             public string ChoiceSelections {
                 get {
@@ -998,9 +928,6 @@ namespace eSCERTS {
                 }
             }
             
-            /// <summary>
-            /// The score is stored as given; no range is enforced in this row class.
-            /// </summary>
             [System.Diagnostics.DebuggerNonUserCode()]
             public int Score {
                 get {
