@@ -269,12 +269,13 @@ namespace eSCERTS {
                 }
                 tabControl.Focus();
                 clearDirty();
+                mdiParent.setStatusMessage("Save complete.");
             }
             catch (Exception exception) {
+                mdiParent.setStatusMessage("");
                 MessageBox.Show("An error occurred while saving assessment scores:\n" + exception.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally {
-                mdiParent.setStatusMessage("Save complete.");
                 this.Cursor = Cursors.Default;
             }
         }

@@ -27,9 +27,9 @@ namespace eSCERTS.Tests
 
         /// <summary>Saves while the database refuses every change to Assessments: the error shows, and
         /// the panel keeps its edits unsaved, with no "Save complete.".</summary>
-        static void SaveFails(MainForm main, MessageBoxWatcher boxes, Action save, Func<bool> dirty)
+        static void SaveFails(MainForm main, MessageBoxWatcher boxes, Action save, Func<bool> dirty, string table = "Assessments")
         {
-            Drive.Insert("CREATE TRIGGER refuse BEFORE UPDATE ON Assessments BEGIN SELECT RAISE(ABORT, 'database is locked'); END");
+            Drive.Insert("CREATE TRIGGER refuse BEFORE UPDATE ON " + table + " BEGIN SELECT RAISE(ABORT, 'database is locked'); END");
             save();
             Drive.Insert("DROP TRIGGER refuse");
             Assert.StartsWith("Error: An error occurred while saving", boxes.Messages.Last());
@@ -87,8 +87,10 @@ namespace eSCERTS.Tests
                 Assert.Equal("b,d", ScoreOf(first, 1, "ChoiceSelections"));
                 Assert.Equal("Taps the table", ScoreOf(first, 1, "ChoiceText"));
 
-                // A second save updates the same rows.
+                // A refused save keeps the edit; a second save updates the same rows.
                 Drive.Get<ComboBox>(Line(panel, 0, 1), "obs4ScoreComboBox").SelectedIndex = 2;
+                SaveFails(main, boxes, () => panel.saveButton_Click(null, EventArgs.Empty), () => panel.dirty, "Scores");
+                Assert.Equal(2, ScoreOf(first, 1, "Score"));
                 panel.saveButton_Click(null, EventArgs.Empty);
                 Assert.Equal(30, Convert.ToInt32(Drive.Value("SELECT COUNT(*) AS v FROM Scores WHERE AssessmentID = @a", new SqlCeParameter("@a", first))));
                 Assert.Equal(1, ScoreOf(first, 1, "Score"));
@@ -111,7 +113,7 @@ namespace eSCERTS.Tests
                 line.showGoal = true;
                 line.showHeaders = true;
                 Assert.Equal(tops, line.Controls.Cast<Control>().Select(c => c.Top));
-                Assert.Empty(boxes.Messages);
+                Assert.Single(boxes.Messages);
             }
         }
 
